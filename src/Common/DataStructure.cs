@@ -1,0 +1,124 @@
+using System;
+using System.Diagnostics;
+
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
+    /// <summary>
+    /// Typed wrapper for the DataStructure element of the common namespace. Its only state is an
+    /// EmptyType inner object.
+    /// </summary>
+    public class DataStructure : global::Xml.Schema.Linq.XTypedElement, global::Xml.Schema.Linq.IXMetaData {
+        
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private EmptyType ContentField;
+        
+        /// <summary>
+        /// Casting an XElement goes through the Message namespace's shared type manager, the
+        /// instance that TypeManager also returns.
+        /// </summary>
+        public static explicit operator DataStructure(global::System.Xml.Linq.XElement xe) {
+            return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<DataStructure, EmptyType>(xe, global::Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
+        }
+        
+        public DataStructure() {
+            this.SetInnerType(new EmptyType());
+        }
+        
+        public DataStructure(EmptyType content) {
+            this.SetInnerType(content);
+        }
+        
+        public override global::System.Xml.Linq.XElement Untyped {
+            get {
+                return base.Untyped;
+            }
+            set {
+                base.Untyped = value;
+                // The wrapper and its content must stay on one XElement. Without this line,
+                // Content keeps pointing at the element that was replaced.
+                this.ContentField.Untyped = value;
+            }
+        }
+        
+        public EmptyType Content {
+            get {
+                return this.ContentField;
+            }
+        }
+        
+        global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
+            get {
+                // The wrapper defines no local elements, so the content type answers the lookup.
+                return ((global::Xml.Schema.Linq.IXMetaData)(this.Content)).LocalElementsDictionary;
+            }
+        }
+        
+        global::Xml.Schema.Linq.XTypedElement global::Xml.Schema.Linq.IXMetaData.Content {
+            get {
+                return this.Content;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
+            get {
+                return global::System.Xml.Linq.XName.Get("DataStructure", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common");
+            }
+        }
+        
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
+            get {
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
+            get {
+                return global::Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance;
+            }
+        }
+        
+        public void Save(string xmlFile) {
+            global::Xml.Schema.Linq.XTypedServices.Save(xmlFile, this.Untyped);
+        }
+        
+        public void Save(global::System.IO.TextWriter tw) {
+            global::Xml.Schema.Linq.XTypedServices.Save(tw, this.Untyped);
+        }
+        
+        public void Save(global::System.Xml.XmlWriter xmlWriter) {
+            global::Xml.Schema.Linq.XTypedServices.Save(xmlWriter, this.Untyped);
+        }
+        
+        public static DataStructure Load(string xmlFile) {
+            return global::Xml.Schema.Linq.XTypedServices.Load<DataStructure, EmptyType>(xmlFile, global::Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
+        }
+        
+        public static DataStructure Load(global::System.IO.TextReader xmlFile) {
+            return global::Xml.Schema.Linq.XTypedServices.Load<DataStructure, EmptyType>(xmlFile, global::Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
+        }
+        
+        public static DataStructure Parse(string xml) {
+            return global::Xml.Schema.Linq.XTypedServices.Parse<DataStructure, EmptyType>(xml, global::Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
+        }
+        
+        public override global::Xml.Schema.Linq.XTypedElement Clone() {
+            // Passing the cloned content through the constructor runs SetInnerType, which gives
+            // the copy this element's name.
+            return new DataStructure(((EmptyType)(this.Content.Clone())));
+        }
+        
+        private void SetInnerType(EmptyType ContentField) {
+            // Rooted content is copied instead of being moved, so its original tree stays
+            // unchanged.
+            this.ContentField = ((EmptyType)(global::Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField)));
+            // SetName uses the field assigned above, so the order of these two steps matters.
+            global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
+        }
+        
+        global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
+            return global::Xml.Schema.Linq.ContentModelEntity.Default;
+        }
+    }
+}

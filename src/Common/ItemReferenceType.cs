@@ -1,0 +1,76 @@
+#pragma warning disable 1591
+
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
+{
+
+    /// <summary>
+    /// A reference to an artefact that is an item in a list.
+    /// </summary>
+    public abstract class ItemReferenceType : global::Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common.ChildObjectReferenceType, global::Xml.Schema.Linq.IXMetaData
+    {
+
+        /// <summary>
+        /// Explicit conversion from <see cref="global::System.Xml.Linq.XElement"/>.
+        /// </summary>
+        /// <param name="xe">The source <see cref="global::System.Xml.Linq.XElement"/>.</param>
+        /// <returns>The source XElement as a typed element.</returns>
+        public static explicit operator global::Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common.ItemReferenceType(global::System.Xml.Linq.XElement xe)
+        {
+            // The class is abstract, so the manager chooses the concrete wrapper. The cast throws
+            // if the result is not an item reference.
+            return (global::Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common.ItemReferenceType)global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(xe, global::Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
+        }
+        #region Constructors
+        /// <summary>
+        /// Initializes a new instance of the ItemReferenceType class.
+        /// </summary>
+        public ItemReferenceType()
+        {
+        }
+        #endregion
+        #region IXMetaData Members
+        /// <summary>
+        /// Hidden from the debugger so the variables view shows the XML content.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
+        {
+            get
+            {
+                // The name and namespace must match the schema type exactly for lookup to resolve.
+                return global::System.Xml.Linq.XName.Get("ItemReferenceType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common");
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
+        {
+            get
+            {
+                // Marks the type as coming from an XML Schema type definition.
+                return global::Xml.Schema.Linq.SchemaOrigin.XmlSchema;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager
+        {
+            get
+            {
+                // This is the shared manager instance, the same one the conversion operator uses.
+                return global::Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance;
+            }
+        }
+
+        #endregion
+
+        #region ContentModelWrapper
+        global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
+        {
+            // No child element ordering is declared at this level.
+            return global::Xml.Schema.Linq.ContentModelEntity.Default;
+        }
+        #endregion
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,28 @@
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
+{
+
+
+    /// <summary>
+    /// The first pattern limits the week to W01 through W53; the rest repeat the time zone and base
+    /// shape rules.
+    /// </summary>
+    public sealed class ReportingWeekType
+    {
+
+        private ReportingWeekType()
+        {
+        }
+
+        /// <summary>
+        /// Week 53 is allowed for any year; the patterns do not check which years actually have 53
+        /// weeks.
+        /// </summary>
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition = new Xml.Schema.Linq.AtomicSimpleTypeValidator(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String), new Xml.Schema.Linq.RestrictionFacets(Xml.Schema.Linq.RestrictionFlags.Pattern, null, 0, 0, null, null, 0, null, null, 0, new string[] {
+                            ".{5}W(0[1-9]|[1-4][0-9]|5[0-3]).*",
+                            ".+Z",
+                            ".{5}.*(\\+|\\-)(14:00|((0[0-9]|1[0-3]):[0-5][0-9]))",
+                            ".{5}[^\\+\\-Z]+",
+                            "\\d{4}\\-([ASTQ]\\d{1}|[MW]\\d{2}|[D]\\d{3})(Z|((\\+|\\-)\\d{2}:\\d{2}))?"}, 0, 0));
+    }
+}

@@ -1,0 +1,150 @@
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message
+{
+    /// <summary>
+    /// Message wrapper for a metadata schema query: a Header, then the Query body, then an optional
+    /// Footer, with element order checked by the state machine built in InitFsm.
+    /// </summary>
+    public class MetadataSchemaQueryType : MessageType, Xml.Schema.Linq.IXMetaData
+    {
+        private static readonly System.Type _contentsType;
+        private static readonly System.Xml.Linq.XName _contentsXName;
+        private static readonly System.Type _footerType;
+        private static readonly System.Xml.Linq.XName _footerXName;
+        private static readonly System.Type _headerType;
+        private static readonly System.Xml.Linq.XName _headerXName;
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static readonly System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> _localElementDictionary;
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static Xml.Schema.Linq.FSM validationStates;
+        
+        /// <summary>
+        /// Order matters: the names and types must be set before BuildElementDictionary and InitFsm
+        /// read them, and the dictionary must exist before it is filled. An exception here surfaces
+        /// as TypeInitializationException and leaves the type unusable.
+        /// </summary>
+        static MetadataSchemaQueryType() {
+            // The body type shares this class's simple name but lives in the Query namespace, so
+            // it stays fully qualified; unqualified, the name would resolve to this message class.
+            _contentsType = typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query.MetadataSchemaQueryType);
+            _contentsXName = System.Xml.Linq.XName.Get("Query", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/message");
+            _footerType = typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.Footer.Footer);
+            // Footer has its own namespace, so its name stays distinct from Header and Query.
+            _footerXName = System.Xml.Linq.XName.Get("Footer", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/message/footer");
+            _headerType = typeof(BasicHeaderType);
+            _headerXName = System.Xml.Linq.XName.Get("Header", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/message");
+            _localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
+            BuildElementDictionary();
+            InitFsm();
+        }
+        public BasicHeaderType Header
+        {
+            get
+            {
+                // A direct cast, so a stored element of another typed class throws
+                // InvalidCastException.
+                return ((BasicHeaderType)(GetElement(_headerXName)));
+            }
+            set
+            {
+                SetElement(_headerXName, value);
+            }
+        }
+        public Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query.MetadataSchemaQueryType SdmxQuery
+        {
+            get
+            {
+                return ((Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query.MetadataSchemaQueryType)(GetElement(_contentsXName)));
+            }
+            set
+            {
+                SetElement(_contentsXName, value);
+            }
+        }
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
+        {
+            get
+            {
+                return _localElementDictionary;
+            }
+        }
+        
+        Xml.Schema.Linq.FSM Xml.Schema.Linq.IXMetaData.GetValidationStates() {
+            return validationStates;
+        }
+        
+        private static void BuildElementDictionary() {
+            // Add throws on a duplicate key, so these three names must stay distinct.
+            _localElementDictionary.Add(_headerXName, _headerType);
+            _localElementDictionary.Add(_contentsXName, _contentsType);
+            _localElementDictionary.Add(_footerXName, _footerType);
+        }
+        
+        /// <summary>
+        /// States: 1 is the start, Header leads to 2, Query to 4, Footer to 6. States 2, 4 and 6
+        /// accept, so a Header alone is valid. State 6 has no transitions, so nothing may follow
+        /// the Footer.
+        /// </summary>
+        private static void InitFsm() {
+            var transitions = new System.Collections.Generic.Dictionary<int, Xml.Schema.Linq.Transitions>();
+            transitions.Add(1, new Xml.Schema.Linq.Transitions(new Xml.Schema.Linq.SingleTransition[] {
+                        new Xml.Schema.Linq.SingleTransition(_headerXName, 2)}));
+            transitions.Add(2, new Xml.Schema.Linq.Transitions(new Xml.Schema.Linq.SingleTransition[] {
+                        new Xml.Schema.Linq.SingleTransition(_contentsXName, 4)}));
+            // From state 4, an element in the message namespace returns to state 2, where only a
+            // Query may come next.
+            transitions.Add(4, new Xml.Schema.Linq.Transitions(new Xml.Schema.Linq.SingleTransition[] {
+                        new Xml.Schema.Linq.SingleTransition(_footerXName, 6),
+                        new Xml.Schema.Linq.SingleTransition(new Xml.Schema.Linq.WildCard("##targetNamespace", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/message"), 2)}));
+            validationStates = new Xml.Schema.Linq.FSM(1, new Xml.Schema.Linq.Set<int>(new int[] {
+                            2,
+                            4,
+                            6}), transitions);
+        }
+        
+        public static explicit operator MetadataSchemaQueryType(System.Xml.Linq.XElement xe) {
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<MetadataSchemaQueryType>(xe, LinqToXsdTypeManager.Instance);
+        }
+        
+        public MetadataSchemaQueryType() {
+        }
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName
+        {
+            get
+            {
+                return System.Xml.Linq.XName.Get("MetadataSchemaQueryType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/message");
+            }
+        }
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin
+        {
+            get
+            {
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager
+        {
+            get
+            {
+                return LinqToXsdTypeManager.Instance;
+            }
+        }
+        
+        public override Xml.Schema.Linq.XTypedElement Clone() {
+            return Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
+        }
+        
+        Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
+            return Xml.Schema.Linq.ContentModelEntity.Default;
+        }
+    }
+}

@@ -1,0 +1,149 @@
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message
+{
+    /// <summary>
+    /// Message wrapper for a metadata structure query: a Header, then the Query body, then an
+    /// optional Footer. The state machine from InitFsm enforces that order.
+    /// </summary>
+    public class MetadataStructureQueryType : MessageType, Xml.Schema.Linq.IXMetaData
+    {
+        private static readonly System.Type _contentsType;
+        private static readonly System.Xml.Linq.XName _contentsXName;
+        private static readonly System.Type _footerType;
+        private static readonly System.Xml.Linq.XName _footerXName;
+        private static readonly System.Type _headerType;
+        private static readonly System.Xml.Linq.XName _headerXName;
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static readonly System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> _localElementDictionary;
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static Xml.Schema.Linq.FSM validationStates;
+        
+        /// <summary>
+        /// The names and types must be assigned before BuildElementDictionary and InitFsm use them,
+        /// and the dictionary must be created before it is filled. A failure here throws
+        /// TypeInitializationException on first use of the type.
+        /// </summary>
+        static MetadataStructureQueryType() {
+            // Fully qualified because the Query-namespace body type has the same simple name as
+            // this message class, which the bare name would resolve to.
+            _contentsType = typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query.MetadataStructureQueryType);
+            _contentsXName = System.Xml.Linq.XName.Get("Query", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/message");
+            _footerType = typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.Footer.Footer);
+            // The Footer name is in a separate namespace from Header and Query.
+            _footerXName = System.Xml.Linq.XName.Get("Footer", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/message/footer");
+            _headerType = typeof(BasicHeaderType);
+            _headerXName = System.Xml.Linq.XName.Get("Header", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/message");
+            _localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
+            BuildElementDictionary();
+            InitFsm();
+        }
+        public BasicHeaderType Header
+        {
+            get
+            {
+                // A plain cast: an element of any other typed class throws InvalidCastException.
+                return ((BasicHeaderType)(GetElement(_headerXName)));
+            }
+            set
+            {
+                SetElement(_headerXName, value);
+            }
+        }
+        public Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query.MetadataStructureQueryType SdmxQuery
+        {
+            get
+            {
+                return ((Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query.MetadataStructureQueryType)(GetElement(_contentsXName)));
+            }
+            set
+            {
+                SetElement(_contentsXName, value);
+            }
+        }
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
+        {
+            get
+            {
+                return _localElementDictionary;
+            }
+        }
+        
+        Xml.Schema.Linq.FSM Xml.Schema.Linq.IXMetaData.GetValidationStates() {
+            return validationStates;
+        }
+        
+        private static void BuildElementDictionary() {
+            // Dictionary.Add throws on a repeated name, so each key here must be unique.
+            _localElementDictionary.Add(_headerXName, _headerType);
+            _localElementDictionary.Add(_contentsXName, _contentsType);
+            _localElementDictionary.Add(_footerXName, _footerType);
+        }
+        
+        /// <summary>
+        /// Start is state 1. Header goes to 2, Query to 4, Footer to 6. States 2, 4 and 6 accept,
+        /// so a message with only a Header passes. State 6 has no outgoing transitions, so the
+        /// Footer must be last.
+        /// </summary>
+        private static void InitFsm() {
+            var transitions = new System.Collections.Generic.Dictionary<int, Xml.Schema.Linq.Transitions>();
+            transitions.Add(1, new Xml.Schema.Linq.Transitions(new Xml.Schema.Linq.SingleTransition[] {
+                        new Xml.Schema.Linq.SingleTransition(_headerXName, 2)}));
+            transitions.Add(2, new Xml.Schema.Linq.Transitions(new Xml.Schema.Linq.SingleTransition[] {
+                        new Xml.Schema.Linq.SingleTransition(_contentsXName, 4)}));
+            // After the Query, an element in the message namespace sends the machine back to state
+            // 2, which accepts only a Query next.
+            transitions.Add(4, new Xml.Schema.Linq.Transitions(new Xml.Schema.Linq.SingleTransition[] {
+                        new Xml.Schema.Linq.SingleTransition(_footerXName, 6),
+                        new Xml.Schema.Linq.SingleTransition(new Xml.Schema.Linq.WildCard("##targetNamespace", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/message"), 2)}));
+            validationStates = new Xml.Schema.Linq.FSM(1, new Xml.Schema.Linq.Set<int>(new int[] {
+                            2,
+                            4,
+                            6}), transitions);
+        }
+        
+        public static explicit operator MetadataStructureQueryType(System.Xml.Linq.XElement xe) {
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<MetadataStructureQueryType>(xe, LinqToXsdTypeManager.Instance);
+        }
+        
+        public MetadataStructureQueryType() {
+        }
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName
+        {
+            get
+            {
+                return System.Xml.Linq.XName.Get("MetadataStructureQueryType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/message");
+            }
+        }
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin
+        {
+            get
+            {
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager
+        {
+            get
+            {
+                return LinqToXsdTypeManager.Instance;
+            }
+        }
+        
+        public override Xml.Schema.Linq.XTypedElement Clone() {
+            return Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
+        }
+        
+        Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
+            return Xml.Schema.Linq.ContentModelEntity.Default;
+        }
+    }
+}

@@ -1,0 +1,157 @@
+using Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query;
+using System.Diagnostics;
+using System.Xml.Linq;
+using System.Xml;
+using Xml.Schema.Linq;
+using Xml.Schema.Linq.CodeGen;
+using System.Collections.Generic;
+
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message
+{
+    /// <summary>
+    /// Typed wrapper for a metadata flow query message: a Header, then a Query body, then an
+    /// optional Footer.
+    /// </summary>
+    public class MetadataflowQueryType : MessageType, IXMetaData
+    {
+        public BasicHeaderType Header
+        {
+            get
+            {
+                return (BasicHeaderType)GetElement(_headerXName);
+            }
+            set
+            {
+                SetElement(_headerXName, value);
+            }
+        }
+
+        /// <summary>
+        /// The global:: prefix tells this message class apart from the query body type of the same
+        /// simple name in the Query namespace.
+        /// </summary>
+        public global::Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query.MetadataflowQueryType SdmxQuery
+        {
+            get
+            {
+                return (global::Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query.MetadataflowQueryType)GetElement(_contentsXName);
+            }
+            set
+            {
+                SetElement(_contentsXName, value);
+            }
+        }
+
+        #region TypeBuilder Generated Code
+        private static readonly System.Type _headerType = typeof(BasicHeaderType);
+        private static readonly System.Xml.Linq.XName _headerXName = XNamespace.Get(
+            "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/message").GetName(@"Header");
+        private static readonly System.Type _contentsType = typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query.MetadataflowQueryType);
+        /// <summary>
+        /// The body element is named Query in the message namespace; the Footer uses the separate
+        /// footer namespace.
+        /// </summary>
+        private static readonly System.Xml.Linq.XName _contentsXName = XNamespace.Get("http://www.sdmx.org/resources/sdmxml/schemas/v2_1/message").GetName("Query"); private static readonly System.Type _footerType = typeof(global::Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.Footer.Footer);
+        private static readonly System.Xml.Linq.XName _footerXName = XNamespace.Get("http://www.sdmx.org/resources/sdmxml/schemas/v2_1/message/footer").GetName("Footer");
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static readonly Dictionary<XName, System.Type> _localElementDictionary = new Dictionary<XName, System.Type>();
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static Xml.Schema.Linq.FSM validationStates;
+        /// <summary>
+        /// Element dictionary and state machine are built once for the type, after the static
+        /// element names are initialised.
+        /// </summary>
+        static MetadataflowQueryType()
+        {
+            BuildElementDictionary();
+            InitFsm();
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        Dictionary<XName, System.Type> IXMetaData.LocalElementsDictionary
+        {
+            get { return _localElementDictionary; }
+        }
+
+        FSM IXMetaData.GetValidationStates()
+        {
+            return validationStates;
+        }
+        private static void BuildElementDictionary()
+        {
+            // Dictionary.Add throws on a duplicate name, so the three element names must differ.
+            _localElementDictionary.Add(_headerXName, _headerType);
+            _localElementDictionary.Add(_contentsXName, _contentsType);
+            _localElementDictionary.Add(_footerXName, _footerType);
+        }
+
+        /// <summary>
+        /// States: 1 start, 2 after Header, 4 after Query, 6 after Footer; states 2, 4 and 6
+        /// accept, so a missing Footer is allowed. Example: Header, Query walks 1, 2, 4.
+        /// </summary>
+        private static void InitFsm()
+        {
+            Dictionary<int, Transitions> transitions = new Dictionary<int, Transitions>
+            {
+                {1, new Transitions(
+                  new SingleTransition(_headerXName, 2))},
+                {2, new Transitions(
+                  new SingleTransition(_contentsXName, 4))},
+                {4, new Transitions(
+                  new SingleTransition(_footerXName, 6), 
+				  new SingleTransition(new WildCard("##targetNamespace",@"http://www.sdmx.org/resources/sdmxml/schemas/v2_1/message"), 2))}
+            };
+            validationStates = new Xml.Schema.Linq.FSM(1,
+                new Xml.Schema.Linq.Set<int>(2, 4, 6), transitions);
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Wraps an existing XElement as this type rather than building a new tree.
+        /// </summary>
+        public static explicit operator MetadataflowQueryType(XElement xe)
+        {
+            return XTypedServices.ToXTypedElement<MetadataflowQueryType>(xe, LinqToXsdTypeManager.Instance);
+        }
+
+        public MetadataflowQueryType()
+        {
+        }
+
+
+        # region IXTypedElement Members
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        XName IXMetaData.SchemaName
+        {
+            get { return XName.Get("MetadataflowQueryType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/message"); }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        SchemaOrigin IXMetaData.TypeOrigin
+        {
+            get { return SchemaOrigin.GeneratedCode; }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        ILinqToXsdTypeManager IXMetaData.TypeManager
+        {
+            get { return LinqToXsdTypeManager.Instance; }
+        }
+
+        public override XTypedElement Clone()
+        {
+            return XTypedServices.CloneXTypedElement(this);
+        }
+
+        ContentModelEntity IXMetaData.GetContentModel()
+        {
+            return ContentModelEntity.Default;
+        }
+
+        #endregion
+
+    }
+}

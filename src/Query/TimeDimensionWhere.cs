@@ -1,0 +1,122 @@
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query {
+    using System;
+    using System.Diagnostics;
+    using System.Xml;
+    using System.Xml.Linq;
+    using System.Xml.Schema;
+    using Xml.Schema.Linq;
+    using System.Collections.Generic;
+
+    
+    /// <summary>
+    /// Typed wrapper for the TimeDimensionWhere element; unlike the other dimension wrappers it
+    /// exposes no Role, so such data is reached through Content.
+    /// </summary>
+    public class TimeDimensionWhere : ComponentWhere, IXMetaData {
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private TimeDimensionWhereType ContentField;
+        
+        /// <summary>
+        /// Casting builds the wrapper around an existing element using the shared type manager, so
+        /// content types resolve the same way as in Load and Parse.
+        /// </summary>
+        public static explicit operator TimeDimensionWhere(XElement xe) {
+            return XTypedServices.ToXTypedElement<TimeDimensionWhere, TimeDimensionWhereType>(xe, Message.LinqToXsdTypeManager.Instance);
+        }
+        
+        public TimeDimensionWhere() : 
+                base(true) {
+            this.SetInnerType(new TimeDimensionWhereType());
+        }
+        
+        public TimeDimensionWhere(TimeDimensionWhereType content) : 
+                base(true) {
+            this.SetInnerType(content);
+        }
+
+        public override System.Xml.Linq.XElement Untyped {
+            get {
+                return base.Untyped;
+            }
+            set {
+                // Both wrapper and content must point at the same XML element; setting only the
+                // base would leave content reads on the old tree.
+                base.Untyped = value;
+                ContentField.Untyped = value;
+            }
+        }
+        
+        public TimeDimensionWhereType Content {
+            get {
+                return this.ContentField;
+            }
+        }
+        
+        Dictionary<XName, Type> IXMetaData.LocalElementsDictionary {
+            get {
+                return ((IXMetaData)(this.Content)).LocalElementsDictionary;
+            }
+        }
+        
+        XTypedElement IXMetaData.Content {
+            get {
+                return this.Content;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        XName IXMetaData.SchemaName {
+            get {
+                // The name and namespace must match the query schema exactly, or lookups through
+                // the type manager will not find this element.
+                return XName.Get("TimeDimensionWhere", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/query");
+            }
+        }
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        SchemaOrigin IXMetaData.TypeOrigin {
+            get {
+                return SchemaOrigin.Element;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        ILinqToXsdTypeManager IXMetaData.TypeManager {
+            get {
+                return Message.LinqToXsdTypeManager.Instance;
+            }
+        }
+        
+        public static TimeDimensionWhere Load(string xmlFile) {
+            return XTypedServices.Load<TimeDimensionWhere, TimeDimensionWhereType>(xmlFile, Message.LinqToXsdTypeManager.Instance);
+        }
+        
+        public static TimeDimensionWhere Load(System.IO.TextReader xmlFile) {
+            return XTypedServices.Load<TimeDimensionWhere, TimeDimensionWhereType>(xmlFile, Message.LinqToXsdTypeManager.Instance);
+        }
+        
+        public static TimeDimensionWhere Parse(string xml) {
+            return XTypedServices.Parse<TimeDimensionWhere, TimeDimensionWhereType>(xml, Message.LinqToXsdTypeManager.Instance);
+        }
+
+        public override XTypedElement Clone() {
+            // Clones the content rather than the wrapper, so the copy carries the same element
+            // name but no shared XML nodes.
+            return new Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query.TimeDimensionWhere(((TimeDimensionWhereType)(this.Content.Clone())));
+        }
+        
+        private void SetInnerType(TimeDimensionWhereType ContentField) {
+            // A content object already attached to another tree is cloned first, so the caller's
+            // original is never re-parented or shared between two elements.
+            this.ContentField = ((TimeDimensionWhereType)(XTypedServices.GetCloneIfRooted(ContentField)));
+            // Naming must follow the clone, otherwise the element name would be applied to content
+            // this wrapper does not own.
+            XTypedServices.SetName(this, this.ContentField);
+            this.SetSubstitutionMember(ContentField);
+        }
+
+        ContentModelEntity IXMetaData.GetContentModel() {
+            return ContentModelEntity.Default;
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System.Xml;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.Xml.Linq;
+using System.Diagnostics;
+using Xml.Schema.Linq;
+
+
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
+{
+    /// <summary>
+    /// Text format for identifiable object targets. It is the child that
+    /// IdentifiableObjectRepresentationType adds.
+    /// </summary>
+    public class IdentifiableObjectTextFormatType : TargetObjectTextFormatType, Xml.Schema.Linq.IXMetaData
+    {
+        public static explicit operator IdentifiableObjectTextFormatType(System.Xml.Linq.XElement xe)
+        {
+            return XTypedServices.ToXTypedElement<IdentifiableObjectTextFormatType>(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
+        }
+
+        public IdentifiableObjectTextFormatType()
+        {
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        global::System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName
+        {
+            get
+            {
+                return XName.Get("IdentifiableObjectTextFormatType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure");
+            }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin
+        {
+            get
+            {
+                return Xml.Schema.Linq.SchemaOrigin.Anonymous;
+            }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        global::Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager
+        {
+            get
+            {
+                return Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance;
+            }
+        }
+
+        public override Xml.Schema.Linq.XTypedElement Clone()
+        {
+            return XTypedServices.CloneXTypedElement<IdentifiableObjectTextFormatType>(this);
+        }
+
+        global::Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
+        {
+            return Xml.Schema.Linq.ContentModelEntity.Default;
+        }
+    }
+}
