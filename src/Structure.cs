@@ -7,7 +7,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 		/// Abstract base for identifiable-object targets; it adds no content of its own and reports
 		/// the default content model.
 		/// </summary>
-		public abstract class IdentifiableObjectTargetBaseType : Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.TargetObject, global::System.Xml.Schema.Linq.IXMetaData
+		public abstract class IdentifiableObjectTargetBaseType : Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.TargetObject, global::Xml.Schema.Linq.IXMetaData
 		{
 			/// <summary>
 			/// The base type is abstract, so the non-generic conversion is used: the type manager
@@ -16,13 +16,13 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 			/// </summary>
 			public static explicit operator IdentifiableObjectTargetBaseType(global::System.Xml.Linq.XElement xe)
 			{
-				return (IdentifiableObjectTargetBaseType)global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
+				return (IdentifiableObjectTargetBaseType)global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
 			}
 			public IdentifiableObjectTargetBaseType()
 			{
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName
+			global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
 			{
 				get
 				{
@@ -30,24 +30,24 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin
+			global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
 			{
 				get
 				{
-					return global::System.Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
+					return global::Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager
+			global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager
 			{
 				get
 				{
 					return global::Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance;
 				}
 			}
-			global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel()
+			global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
 			{
-				return global::System.Xml.Schema.Linq.ContentModelEntity.Default;
+				return global::Xml.Schema.Linq.ContentModelEntity.Default;
 			}
 		}
 	}
@@ -60,15 +60,15 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 		/// Target object that points at an identifiable object; objectType is a plain unqualified
 		/// attribute, and children are Annotations and LocalRepresentation in that order.
 		/// </summary>
-		public class IdentifiableObjectTargetType : Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.IdentifiableObjectTargetBaseType, global::System.Xml.Schema.Linq.IXMetaData
+		public class IdentifiableObjectTargetType : Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.IdentifiableObjectTargetBaseType, global::Xml.Schema.Linq.IXMetaData
 		{
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			private static global::System.Xml.Schema.Linq.ContentModelEntity contentModel;
+			private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
 			public static explicit operator IdentifiableObjectTargetType(global::System.Xml.Linq.XElement xe)
 			{
-				return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.IdentifiableObjectTargetType>(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
+				return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.IdentifiableObjectTargetType>(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
 			}
 			/// <summary>
 			/// The dictionary must exist before BuildElementDictionary adds to it, and both are set
@@ -80,7 +80,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 				BuildElementDictionary();
 				// Sequence order is Annotations then LocalRepresentation; keep it in step with the
 				// entries in BuildElementDictionary.
-				contentModel = new global::System.Xml.Schema.Linq.SequenceContentModelEntity(new global::System.Xml.Schema.Linq.ContentModelEntity[] {new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Annotations", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common")), new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("LocalRepresentation", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"))});
+				contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[] {new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Annotations", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("LocalRepresentation", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"))});
 			}
 			public IdentifiableObjectTargetType()
 			{
@@ -93,7 +93,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 			{
 				get
 				{
-					return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(Attribute(global::System.Xml.Linq.XName.Get("objectType", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+					return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(Attribute(global::System.Xml.Linq.XName.Get("objectType", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
 				}
 				set
 				{
@@ -101,7 +101,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::System.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
+			global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
 			{
 				get
 				{
@@ -109,7 +109,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName
+			global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
 			{
 				get
 				{
@@ -117,15 +117,15 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin
+			global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
 			{
 				get
 				{
-					return global::System.Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
+					return global::Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager
+			global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager
 			{
 				get
 				{
@@ -135,9 +135,9 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 			/// <summary>
 			/// Clone goes through the typed services so the copy is wrapped as this same type.
 			/// </summary>
-			public override global::System.Xml.Schema.Linq.XTypedElement Clone()
+			public override global::Xml.Schema.Linq.XTypedElement Clone()
 			{
-				return global::System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.IdentifiableObjectTargetType>(this);
+				return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.IdentifiableObjectTargetType>(this);
 			}
 			/// <summary>
 			/// Each XName may appear once; a duplicate would throw inside the static constructor.
@@ -147,7 +147,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 				localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Annotations", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common.Annotations));
 				localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LocalRepresentation", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.IdentifiableObjectRepresentationType));
 			}
-			global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel()
+			global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
 			{
 				return contentModel;
 			}
@@ -162,17 +162,17 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 		/// Target for a data set; it declares no children or attributes of its own and uses the
 		/// default content model.
 		/// </summary>
-		public class DataSetTargetType : Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.TargetObject, global::System.Xml.Schema.Linq.IXMetaData
+		public class DataSetTargetType : Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.TargetObject, global::Xml.Schema.Linq.IXMetaData
 		{
 			public static explicit operator DataSetTargetType(global::System.Xml.Linq.XElement xe)
 			{
-				return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.DataSetTargetType>(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
+				return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.DataSetTargetType>(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
 			}
 			public DataSetTargetType()
 			{
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName
+			global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
 			{
 				get
 				{
@@ -180,28 +180,28 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin
+			global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
 			{
 				get
 				{
-					return global::System.Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
+					return global::Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager
+			global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager
 			{
 				get
 				{
 					return global::Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance;
 				}
 			}
-			public override global::System.Xml.Schema.Linq.XTypedElement Clone()
+			public override global::Xml.Schema.Linq.XTypedElement Clone()
 			{
-				return global::System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.DataSetTargetType>(this);
+				return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.DataSetTargetType>(this);
 			}
-			global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel()
+			global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
 			{
-				return global::System.Xml.Schema.Linq.ContentModelEntity.Default;
+				return global::Xml.Schema.Linq.ContentModelEntity.Default;
 			}
 		}
 	}
@@ -214,17 +214,17 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 		/// Target for a report period; it declares no children or attributes of its own and uses
 		/// the default content model.
 		/// </summary>
-		public class ReportPeriodTargetType : Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.TargetObject, global::System.Xml.Schema.Linq.IXMetaData
+		public class ReportPeriodTargetType : Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.TargetObject, global::Xml.Schema.Linq.IXMetaData
 		{
 			public static explicit operator ReportPeriodTargetType(global::System.Xml.Linq.XElement xe)
 			{
-				return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.ReportPeriodTargetType>(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
+				return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.ReportPeriodTargetType>(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
 			}
 			public ReportPeriodTargetType()
 			{
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName
+			global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
 			{
 				get
 				{
@@ -232,28 +232,28 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin
+			global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
 			{
 				get
 				{
-					return global::System.Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
+					return global::Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager
+			global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager
 			{
 				get
 				{
 					return global::Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance;
 				}
 			}
-			public override global::System.Xml.Schema.Linq.XTypedElement Clone()
+			public override global::Xml.Schema.Linq.XTypedElement Clone()
 			{
-				return global::System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.ReportPeriodTargetType>(this);
+				return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.ReportPeriodTargetType>(this);
 			}
-			global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel()
+			global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
 			{
-				return global::System.Xml.Schema.Linq.ContentModelEntity.Default;
+				return global::Xml.Schema.Linq.ContentModelEntity.Default;
 			}
 		}
 	}
@@ -266,17 +266,17 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 		/// Target for constraint content; it declares no children or attributes of its own and uses
 		/// the default content model.
 		/// </summary>
-		public class ConstraintContentTargetType : Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.TargetObject, global::System.Xml.Schema.Linq.IXMetaData
+		public class ConstraintContentTargetType : Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.TargetObject, global::Xml.Schema.Linq.IXMetaData
 		{
 			public static explicit operator ConstraintContentTargetType(global::System.Xml.Linq.XElement xe)
 			{
-				return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.ConstraintContentTargetType>(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
+				return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.ConstraintContentTargetType>(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
 			}
 			public ConstraintContentTargetType()
 			{
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName
+			global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
 			{
 				get
 				{
@@ -284,28 +284,28 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin
+			global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
 			{
 				get
 				{
-					return global::System.Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
+					return global::Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager
+			global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager
 			{
 				get
 				{
 					return global::Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance;
 				}
 			}
-			public override global::System.Xml.Schema.Linq.XTypedElement Clone()
+			public override global::Xml.Schema.Linq.XTypedElement Clone()
 			{
-				return global::System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.ConstraintContentTargetType>(this);
+				return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.ConstraintContentTargetType>(this);
 			}
-			global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel()
+			global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
 			{
-				return global::System.Xml.Schema.Linq.ContentModelEntity.Default;
+				return global::Xml.Schema.Linq.ContentModelEntity.Default;
 			}
 		}
 	}
@@ -320,10 +320,10 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 		/// occurrence limits and the presentational flag are read from plain attributes, with fixed
 		/// defaults used when the attribute is absent.
 		/// </summary>
-		public class MetadataAttributeType : Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.MetadataAttributeBaseType, global::System.Xml.Schema.Linq.IXMetaData
+		public class MetadataAttributeType : Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.MetadataAttributeBaseType, global::Xml.Schema.Linq.IXMetaData
 		{
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			private global::System.Xml.Schema.Linq.XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.MetadataAttribute> MetadataAttributeField;
+			private global::Xml.Schema.Linq.XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.MetadataAttribute> MetadataAttributeField;
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			private static decimal minOccursDefaultValue;
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -333,10 +333,10 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			private static global::System.Xml.Schema.Linq.ContentModelEntity contentModel;
+			private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
 			public static explicit operator MetadataAttributeType(global::System.Xml.Linq.XElement xe)
 			{
-				return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.MetadataAttributeType>(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
+				return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.MetadataAttributeType>(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
 			}
 			/// <summary>
 			/// The defaults must be set before any instance reads minOccurs or isPresentational; a
@@ -356,7 +356,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 				// The four names are listed in the order the child elements must appear:
 				// Annotations, ConceptIdentity, LocalRepresentation, then nested
 				// MetadataAttribute. Reordering them changes the order used when building content.
-				contentModel = new global::System.Xml.Schema.Linq.SequenceContentModelEntity(new global::System.Xml.Schema.Linq.ContentModelEntity[] {new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Annotations", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common")), new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ConceptIdentity", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure")), new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("LocalRepresentation", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure")), new global::System.Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MetadataAttribute", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"))});
+				contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[] {new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Annotations", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ConceptIdentity", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("LocalRepresentation", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure")), new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("MetadataAttribute", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"))});
 			}
 			public MetadataAttributeType()
 			{
@@ -372,7 +372,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 				{
 					if ((MetadataAttributeField == null))
 					{
-						MetadataAttributeField = new global::System.Xml.Schema.Linq.XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.MetadataAttribute>(this, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("MetadataAttribute", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"));
+						MetadataAttributeField = new global::Xml.Schema.Linq.XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.MetadataAttribute>(this, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("MetadataAttribute", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"));
 					}
 					return MetadataAttributeField;
 				}
@@ -391,11 +391,11 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 						// this element, so callers holding the old list object see the change.
 						if ((MetadataAttributeField == null))
 						{
-							MetadataAttributeField = global::System.Xml.Schema.Linq.XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.MetadataAttribute>.Initialize(this, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("MetadataAttribute", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"));
+							MetadataAttributeField = global::Xml.Schema.Linq.XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.MetadataAttribute>.Initialize(this, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("MetadataAttribute", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"));
 						}
 						else
 						{
-							global::System.Xml.Schema.Linq.XTypedServices.SetList<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.MetadataAttribute>(MetadataAttributeField, value);
+							global::Xml.Schema.Linq.XTypedServices.SetList<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.MetadataAttribute>(MetadataAttributeField, value);
 						}
 					}
 				}
@@ -409,7 +409,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 			{
 				get
 				{
-					return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(Attribute(global::System.Xml.Linq.XName.Get("minOccurs", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NonNegativeInteger).Datatype, minOccursDefaultValue);
+					return global::Xml.Schema.Linq.XTypedServices.ParseValue<decimal>(Attribute(global::System.Xml.Linq.XName.Get("minOccurs", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NonNegativeInteger).Datatype, minOccursDefaultValue);
 				}
 				set
 				{
@@ -427,7 +427,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 			{
 				get
 				{
-					return global::System.Xml.Schema.Linq.XTypedServices.ParseUnionValue(Attribute(global::System.Xml.Linq.XName.Get("maxOccurs", "")), Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common.OccurrenceType.TypeDefinition);
+					return global::Xml.Schema.Linq.XTypedServices.ParseUnionValue(Attribute(global::System.Xml.Linq.XName.Get("maxOccurs", "")), Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common.OccurrenceType.TypeDefinition);
 				}
 				set
 				{
@@ -445,7 +445,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 			{
 				get
 				{
-					return global::System.Xml.Schema.Linq.XTypedServices.ParseValue<bool>(Attribute(global::System.Xml.Linq.XName.Get("isPresentational", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype, isPresentationalDefaultValue);
+					return global::Xml.Schema.Linq.XTypedServices.ParseValue<bool>(Attribute(global::System.Xml.Linq.XName.Get("isPresentational", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype, isPresentationalDefaultValue);
 				}
 				set
 				{
@@ -453,7 +453,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::System.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
+			global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
 			{
 				get
 				{
@@ -461,7 +461,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName
+			global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
 			{
 				get
 				{
@@ -469,24 +469,24 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin
+			global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
 			{
 				get
 				{
-					return global::System.Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
+					return global::Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager
+			global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager
 			{
 				get
 				{
 					return global::Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance;
 				}
 			}
-			public override global::System.Xml.Schema.Linq.XTypedElement Clone()
+			public override global::Xml.Schema.Linq.XTypedElement Clone()
 			{
-				return global::System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.MetadataAttributeType>(this);
+				return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.MetadataAttributeType>(this);
 			}
 			/// <summary>
 			/// Maps each child element name to the CLR type it is wrapped as when read. Each name
@@ -506,7 +506,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 				localElementDictionary.Add(global::System.Xml.Linq.XName.Get("LocalRepresentation", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.MetadataAttributeRepresentationType));
 				localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MetadataAttribute", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.MetadataAttribute));
 			}
-			global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel()
+			global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
 			{
 				return contentModel;
 			}
@@ -521,7 +521,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 		/// Abstract base for report structures, derived from the component list type; it only
 		/// supplies schema metadata.
 		/// </summary>
-		public abstract class ReportStructureBaseType : Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.ComponentListType, global::System.Xml.Schema.Linq.IXMetaData
+		public abstract class ReportStructureBaseType : Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.ComponentListType, global::Xml.Schema.Linq.IXMetaData
 		{
 			/// <summary>
 			/// Same non-generic conversion and cast as the other abstract bases, so a non-derived
@@ -529,13 +529,13 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 			/// </summary>
 			public static explicit operator ReportStructureBaseType(global::System.Xml.Linq.XElement xe)
 			{
-				return (ReportStructureBaseType)global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
+				return (ReportStructureBaseType)global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
 			}
 			public ReportStructureBaseType()
 			{
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName
+			global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
 			{
 				get
 				{
@@ -543,24 +543,24 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin
+			global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
 			{
 				get
 				{
-					return global::System.Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
+					return global::Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager
+			global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager
 			{
 				get
 				{
 					return global::Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance;
 				}
 			}
-			global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel()
+			global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
 			{
-				return global::System.Xml.Schema.Linq.ContentModelEntity.Default;
+				return global::Xml.Schema.Linq.ContentModelEntity.Default;
 			}
 		}
 	}
@@ -573,15 +573,15 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 		/// Report structure holding a list of references to local metadata targets, plus the
 		/// Annotations and MetadataAttribute children known to its element dictionary.
 		/// </summary>
-		public class ReportStructureType : Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.ReportStructureBaseType, global::System.Xml.Schema.Linq.IXMetaData
+		public class ReportStructureType : Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.ReportStructureBaseType, global::Xml.Schema.Linq.IXMetaData
 		{
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			private global::System.Xml.Schema.Linq.XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common.LocalMetadataTargetReferenceType> MetadataTargetField;
+			private global::Xml.Schema.Linq.XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common.LocalMetadataTargetReferenceType> MetadataTargetField;
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
 			public static explicit operator ReportStructureType(global::System.Xml.Linq.XElement xe)
 			{
-				return global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.ReportStructureType>(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
+				return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.ReportStructureType>(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
 			}
 			/// <summary>
 			/// The dictionary is created before BuildElementDictionary fills it; the order matters
@@ -605,7 +605,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 				{
 					if ((MetadataTargetField == null))
 					{
-						MetadataTargetField = new global::System.Xml.Schema.Linq.XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common.LocalMetadataTargetReferenceType>(this, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("MetadataTarget", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"));
+						MetadataTargetField = new global::Xml.Schema.Linq.XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common.LocalMetadataTargetReferenceType>(this, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance, global::System.Xml.Linq.XName.Get("MetadataTarget", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"));
 					}
 					return MetadataTargetField;
 				}
@@ -623,17 +623,17 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 						// assignments replace the contents of the existing wrapper.
 						if ((MetadataTargetField == null))
 						{
-							MetadataTargetField = global::System.Xml.Schema.Linq.XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common.LocalMetadataTargetReferenceType>.Initialize(this, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("MetadataTarget", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"));
+							MetadataTargetField = global::Xml.Schema.Linq.XTypedList<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common.LocalMetadataTargetReferenceType>.Initialize(this, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance, value, global::System.Xml.Linq.XName.Get("MetadataTarget", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"));
 						}
 						else
 						{
-							global::System.Xml.Schema.Linq.XTypedServices.SetList<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common.LocalMetadataTargetReferenceType>(MetadataTargetField, value);
+							global::Xml.Schema.Linq.XTypedServices.SetList<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common.LocalMetadataTargetReferenceType>(MetadataTargetField, value);
 						}
 					}
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::System.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
+			global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
 			{
 				get
 				{
@@ -641,7 +641,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName
+			global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
 			{
 				get
 				{
@@ -649,24 +649,24 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin
+			global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
 			{
 				get
 				{
-					return global::System.Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
+					return global::Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager
+			global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager
 			{
 				get
 				{
 					return global::Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance;
 				}
 			}
-			public override global::System.Xml.Schema.Linq.XTypedElement Clone()
+			public override global::Xml.Schema.Linq.XTypedElement Clone()
 			{
-				return global::System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.ReportStructureType>(this);
+				return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.ReportStructureType>(this);
 			}
 			/// <summary>
 			/// Three children are mapped: Annotations from the common namespace, plus
@@ -679,9 +679,9 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 				localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MetadataAttribute", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.MetadataAttribute));
 				localElementDictionary.Add(global::System.Xml.Linq.XName.Get("MetadataTarget", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common.LocalMetadataTargetReferenceType));
 			}
-			global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel()
+			global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
 			{
-				return global::System.Xml.Schema.Linq.ContentModelEntity.Default;
+				return global::Xml.Schema.Linq.ContentModelEntity.Default;
 			}
 		}
 	}
@@ -694,7 +694,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 		/// Abstract base for metadata attributes, derived from the component type; it adds no
 		/// content of its own.
 		/// </summary>
-		public abstract class MetadataAttributeBaseType : Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.ComponentType, global::System.Xml.Schema.Linq.IXMetaData
+		public abstract class MetadataAttributeBaseType : Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.ComponentType, global::Xml.Schema.Linq.IXMetaData
 		{
 			/// <summary>
 			/// Resolves the concrete subclass through the type manager before casting, since this
@@ -702,13 +702,13 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 			/// </summary>
 			public static explicit operator MetadataAttributeBaseType(global::System.Xml.Linq.XElement xe)
 			{
-				return (MetadataAttributeBaseType)global::System.Xml.Schema.Linq.XTypedServices.ToXTypedElement(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
+				return (MetadataAttributeBaseType)global::Xml.Schema.Linq.XTypedServices.ToXTypedElement(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
 			}
 			public MetadataAttributeBaseType()
 			{
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Linq.XName global::System.Xml.Schema.Linq.IXMetaData.SchemaName
+			global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
 			{
 				get
 				{
@@ -716,24 +716,24 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Schema.Linq.SchemaOrigin global::System.Xml.Schema.Linq.IXMetaData.TypeOrigin
+			global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
 			{
 				get
 				{
-					return global::System.Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
+					return global::Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			global::System.Xml.Schema.Linq.ILinqToXsdTypeManager global::System.Xml.Schema.Linq.IXMetaData.TypeManager
+			global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager
 			{
 				get
 				{
 					return global::Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance;
 				}
 			}
-			global::System.Xml.Schema.Linq.ContentModelEntity global::System.Xml.Schema.Linq.IXMetaData.GetContentModel()
+			global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
 			{
-				return global::System.Xml.Schema.Linq.ContentModelEntity.Default;
+				return global::Xml.Schema.Linq.ContentModelEntity.Default;
 			}
 		}
 	}

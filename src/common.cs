@@ -1,4 +1,3 @@
-using System = global::System;
 using System.Xml.Serialization;
 using System.Xml.Linq;
 using System.Xml.Schema;
@@ -9,6 +8,7 @@ using Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message;
 
 namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 {
+	using System = global::System;
 	namespace Common
 	{
 		/// <summary>

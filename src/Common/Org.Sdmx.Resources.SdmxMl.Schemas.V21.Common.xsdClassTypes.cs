@@ -1,6 +1,6 @@
 using System.Xml.Linq;
 using System.Xml.Schema;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
 {
     /// <summary>

@@ -1,5 +1,5 @@
 namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query {
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     
     
     /// <summary>

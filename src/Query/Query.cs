@@ -1,5 +1,6 @@
 namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
 {
+	using Xml.Schema.Linq;
 	#region ItemSchemeWhereType
 	/// <summary>
 	/// Abstract filter for item schemes. It adds nested ItemWhere filters to the maintainable-level

@@ -2,7 +2,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
 {
     using System.Xml.Linq;
     using System.Xml.Schema;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
     using Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message;

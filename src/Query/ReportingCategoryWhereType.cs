@@ -4,7 +4,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
     using System.Xml.Linq;
     using System.Xml.Schema;
     using System.Collections.Generic;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
     using System.ComponentModel;

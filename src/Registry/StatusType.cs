@@ -3,7 +3,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Registry
     using System.Diagnostics;
     using System.Xml.Schema;
     using System.Xml.Serialization;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     
     
     /// <summary>

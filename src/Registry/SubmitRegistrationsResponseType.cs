@@ -8,7 +8,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Registry
     using System.Collections.Generic;
     using System.Xml.Linq;
     using System;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     
     
     /// <summary>

@@ -5,7 +5,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
     using System.Diagnostics;
     using System.Xml;
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message;
 
     /// <summary>

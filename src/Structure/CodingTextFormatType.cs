@@ -6,16 +6,6 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
     using Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message;
     using Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure;
     using Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common;
-    using Org.Sdmx.Resources.SdmxMl.Schemas.V21.Datastructure;
-    using Org.Sdmx.Resources.SdmxMl.Schemas.V21.Datasetstructure;
-    using Org.Sdmx.Resources.SdmxMl.Schemas.V21.Metadatastructure;
-    using Org.Sdmx.Resources.SdmxMl.Schemas.V21.Conceptscheme;
-    using Org.Sdmx.Resources.SdmxMl.Schemas.V21.Processstructure;
-    using Org.Sdmx.Resources.SdmxMl.Schemas.V21.Core;
-    using Org.Sdmx.Resources.SdmxMl.Schemas.V21.Base;
-    using Org.Sdmx.Resources.SdmxMl.Schemas.V21.Process;
-    using Org.Sdmx.Resources.SdmxMl.Schemas.V21.Reportingstructure;
-    using Org.Sdmx.Resources.SdmxMl.Schemas.V21.Categoryscheme;
     using Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query;
     using Org.Sdmx.Resources.SdmxMl.Schemas.V21;
     using Xml.Schema.Linq;

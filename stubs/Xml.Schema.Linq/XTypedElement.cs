@@ -1,0 +1,237 @@
+// Stand-in for the Xml.Schema.Linq runtime library: the base of every typed class. It wraps one
+// XElement and reads and writes its children and attributes, keeping the schema's element order.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Xml.Linq;
+using System.Xml.Schema;
+
+namespace Xml.Schema.Linq
+{
+    public abstract class XTypedElement
+    {
+        internal XElement xElement;
+
+        protected XTypedElement() { }
+
+        /// <summary>The element this object types; a new one, named by SchemaName, on first use.</summary>
+        public virtual XElement Untyped
+        {
+            get
+            {
+                if (xElement == null) Bind(new XElement(((IXMetaData)this).SchemaName));
+                return xElement;
+            }
+            set { Bind(value); }
+        }
+
+        internal void Bind(XElement element)
+        {
+            if (xElement == element) return;
+            xElement = element;
+            if (element != null) element.AddAnnotation(new XTypedElementAnnotation(this));
+        }
+
+        public virtual XTypedElement Clone()
+        {
+            return XTypedServices.CloneXTypedElement(this);
+        }
+
+        public static explicit operator XTypedElement(XElement xe)
+        {
+            if (xe == null) return null;
+            XTypedElement known = XTypedElementAnnotation.Find<XTypedElement>(xe);
+            if (known != null) return known;
+            for (XElement e = xe.Parent; e != null; e = e.Parent)
+            {
+                XTypedElement owner = XTypedElementAnnotation.Find<XTypedElement>(e);
+                if (owner != null) return XTypedServices.ToXTypedElement(xe, ((IXMetaData)owner).TypeManager);
+            }
+            return null;
+        }
+
+        public XElement GetElement(XName name)
+        {
+            return Untyped.Element(name);
+        }
+
+        public T GetElement<T>(XName name) where T : XTypedElement
+        {
+            XElement e = Untyped.Element(name);
+            return e == null ? null : XTypedServices.ToXTypedElement<T>(e, ((IXMetaData)this).TypeManager);
+        }
+
+        public XAttribute Attribute(XName name)
+        {
+            return Untyped.Attribute(name);
+        }
+
+        public IEnumerable<XElement> GetWildCards(WildCard wildCard)
+        {
+            HashSet<XName> declared = new HashSet<XName>(ElementOrder.Of(this).Keys);
+            return Untyped.Elements().Where(e => !declared.Contains(e.Name) && wildCard.Allows(e.Name));
+        }
+
+        /// <summary>Puts the typed child under the name, in place of the one there; null removes it.</summary>
+        public void SetElement(XName name, XTypedElement value)
+        {
+            XElement old = Untyped.Element(name);
+            if (value == null)
+            {
+                if (old != null) old.Remove();
+                return;
+            }
+            XElement child = value.Untyped;
+            if (child == old) return;
+            if (child.Parent != null) child = XTypedServices.CloneXTypedElement(value).Untyped;
+            child.Name = name;
+            if (old != null) old.ReplaceWith(child);
+            else AddChild(child, null);
+        }
+
+        public void SetElement(XName name, object value, XmlSchemaDatatype datatype)
+        {
+            SetElementText(name, value == null ? null : XTypedServices.ToText(value, datatype));
+        }
+
+        public void SetElementWithValidation(XName name, object value, string propertyName, SimpleTypeValidator validator)
+        {
+            SetElementText(name, value == null ? null : validator.Check(value, propertyName));
+        }
+
+        public void SetAttribute(XName name, object value, XmlSchemaDatatype datatype)
+        {
+            Untyped.SetAttributeValue(name, value == null ? null : XTypedServices.ToText(value, datatype));
+        }
+
+        public void SetUnionAttribute(object value, string propertyName, XTypedElement container, XName name, SimpleTypeValidator validator)
+        {
+            container.Untyped.SetAttributeValue(name, value == null ? null : validator.Check(value, propertyName));
+        }
+
+        public void SetValue(object value, XmlSchemaDatatype datatype)
+        {
+            Untyped.Value = value == null ? "" : XTypedServices.ToText(value, datatype);
+        }
+
+        public void SetValueWithValidation(object value, string propertyName, SimpleTypeValidator validator)
+        {
+            Untyped.Value = validator.Check(value, propertyName);
+        }
+
+        public void SetUnionValue(object value, string propertyName, XTypedElement container, SimpleTypeValidator validator)
+        {
+            container.Untyped.Value = validator.Check(value, propertyName);
+        }
+
+        private void SetElementText(XName name, string text)
+        {
+            XElement old = Untyped.Element(name);
+            if (text == null)
+            {
+                if (old != null) old.Remove();
+            }
+            else if (old != null) old.Value = text;
+            else AddChild(new XElement(name, text), null);
+        }
+
+        /// <summary>
+        /// Inserts the child after the last child that the content model puts at or before its
+        /// position, or before the first that comes after it; one that the model does not name goes last.
+        /// </summary>
+        internal void AddChild(XElement child, XName[] group)
+        {
+            Dictionary<XName, int> order = ElementOrder.Of(this);
+            int position;
+            if (!order.TryGetValue(child.Name, out position) && (group == null || !TryFirst(order, group, out position)))
+            {
+                Untyped.Add(child);
+                return;
+            }
+            XElement after = null, before = null;
+            foreach (XElement e in Untyped.Elements())
+            {
+                int p;
+                if (!order.TryGetValue(e.Name, out p)) continue;
+                if (p <= position) after = e;
+                else if (before == null) before = e;
+            }
+            if (after != null) after.AddAfterSelf(child);
+            else if (before != null) before.AddBeforeSelf(child);
+            else Untyped.Add(child);
+        }
+
+        private static bool TryFirst(Dictionary<XName, int> order, XName[] names, out int position)
+        {
+            foreach (XName n in names)
+                if (order.TryGetValue(n, out position)) return true;
+            position = 0;
+            return false;
+        }
+    }
+
+    /// <summary>Marks an XElement with the typed objects over it, so each read gives the same one.</summary>
+    internal sealed class XTypedElementAnnotation
+    {
+        internal readonly XTypedElement Typed;
+        internal XTypedElementAnnotation(XTypedElement typed) { Typed = typed; }
+
+        internal static T Find<T>(XElement e) where T : XTypedElement
+        {
+            foreach (XTypedElementAnnotation a in e.Annotations<XTypedElementAnnotation>())
+                if (a.Typed is T t && a.Typed.xElement == e) return t;
+            return null;
+        }
+    }
+
+    /// <summary>
+    /// The position of each child element name of a typed class, from the content models, state
+    /// machines and element dictionaries that it and its base classes declare, base classes first.
+    /// </summary>
+    internal static class ElementOrder
+    {
+        private static readonly Dictionary<Type, Dictionary<XName, int>> cache = new Dictionary<Type, Dictionary<XName, int>>();
+
+        internal static Dictionary<XName, int> Of(XTypedElement typed)
+        {
+            Type type = typed.GetType();
+            lock (cache)
+            {
+                Dictionary<XName, int> order;
+                if (cache.TryGetValue(type, out order)) return order;
+                order = new Dictionary<XName, int>();
+                var chain = new List<Type>();
+                for (Type t = type; t != null && t != typeof(XTypedElement); t = t.BaseType) chain.Insert(0, t);
+                foreach (Type t in chain)
+                {
+                    if (!typeof(IXMetaData).IsAssignableFrom(t)) continue;
+                    var names = new List<XName[]>();
+                    InterfaceMapping map = t.GetInterfaceMap(typeof(IXMetaData));
+                    for (int i = 0; i < map.TargetMethods.Length; i++)
+                    {
+                        MethodInfo m = map.TargetMethods[i];
+                        if (m.DeclaringType != t) continue;
+                        string name = map.InterfaceMethods[i].Name;
+                        if (name == "GetContentModel") ((ContentModelEntity)m.Invoke(typed, null))?.CollectNames(names);
+                        else if (name == "GetValidationStates") ((FSM)m.Invoke(typed, null))?.CollectNames(names);
+                    }
+                    for (int i = 0; i < map.TargetMethods.Length; i++)
+                    {
+                        if (map.TargetMethods[i].DeclaringType != t || map.InterfaceMethods[i].Name != "get_LocalElementsDictionary") continue;
+                        var dict = (Dictionary<XName, Type>)map.TargetMethods[i].Invoke(typed, null);
+                        if (dict != null) foreach (XName n in dict.Keys) names.Add(new[] { n });
+                    }
+                    foreach (XName[] group in names)
+                    {
+                        if (group.Any(order.ContainsKey)) continue;
+                        int position = order.Count;
+                        foreach (XName n in group) order[n] = position;
+                    }
+                }
+                cache[type] = order;
+                return order;
+            }
+        }
+    }
+}

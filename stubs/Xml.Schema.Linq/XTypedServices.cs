@@ -1,0 +1,221 @@
+// Stand-in for the Xml.Schema.Linq runtime library: loading, parsing and saving typed documents,
+// finding the typed class of an element through the type manager, cloning, and turning text into
+// .NET values and back through the schema datatypes.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Xml;
+using System.Xml.Linq;
+using System.Xml.Schema;
+using System.Xml.XPath;
+
+namespace Xml.Schema.Linq
+{
+    public static class XTypedServices
+    {
+        private static readonly XName XsiType = XName.Get("type", "http://www.w3.org/2001/XMLSchema-instance");
+
+        public static TW Load<TW, T>(string xmlFile, ILinqToXsdTypeManager typeManager) where TW : XTypedElement where T : XTypedElement
+        {
+            return ToXTypedElement<TW, T>(XElement.Load(xmlFile), typeManager);
+        }
+
+        public static TW Load<TW, T>(TextReader reader, ILinqToXsdTypeManager typeManager) where TW : XTypedElement where T : XTypedElement
+        {
+            return ToXTypedElement<TW, T>(XElement.Load(reader), typeManager);
+        }
+
+        public static TW Load<TW, T>(XmlReader reader, ILinqToXsdTypeManager typeManager) where TW : XTypedElement where T : XTypedElement
+        {
+            return ToXTypedElement<TW, T>(XElement.Load(reader), typeManager);
+        }
+
+        public static TW Parse<TW, T>(string xml, ILinqToXsdTypeManager typeManager) where TW : XTypedElement where T : XTypedElement
+        {
+            return ToXTypedElement<TW, T>(XElement.Parse(xml), typeManager);
+        }
+
+        public static void Save(string xmlFile, XElement xe) { xe.Save(xmlFile); }
+
+        public static void Save(TextWriter writer, XElement xe) { xe.Save(writer); }
+
+        public static void Save(XmlWriter writer, XElement xe) { xe.Save(writer); }
+
+        /// <summary>The wrapper TW of a global element; an element of another name throws InvalidCastException.</summary>
+        public static TW ToXTypedElement<TW, T>(XElement xe, ILinqToXsdTypeManager typeManager) where TW : XTypedElement where T : XTypedElement
+        {
+            if (xe == null) return null;
+            TW known = XTypedElementAnnotation.Find<TW>(xe);
+            if (known != null) return known;
+            TW wrapper = (TW)Activator.CreateInstance(typeof(TW), true);
+            XName expected = ((IXMetaData)wrapper).SchemaName;
+            if (expected != xe.Name)
+                throw new InvalidCastException("The element " + xe.Name + " is not a " + expected + ".");
+            wrapper.Untyped = xe;
+            return wrapper;
+        }
+
+        /// <summary>The typed object of class T (or a class derived from it that the element names) over the element.</summary>
+        public static T ToXTypedElement<T>(XElement xe, ILinqToXsdTypeManager typeManager) where T : XTypedElement
+        {
+            if (xe == null) return null;
+            T known = XTypedElementAnnotation.Find<T>(xe);
+            if (known != null) return known;
+            Type type = ResolveType(xe, typeManager, typeof(T));
+            if (type == null)
+                throw new InvalidCastException("The element " + xe.Name + " can not be read as " + typeof(T).Name + ".");
+            T typed = (T)Activator.CreateInstance(type, true);
+            typed.Untyped = xe;
+            return typed;
+        }
+
+        /// <summary>The typed object that the type manager gives for the element, or null where it knows none.</summary>
+        public static XTypedElement ToXTypedElement(XElement xe, ILinqToXsdTypeManager typeManager)
+        {
+            if (xe == null) return null;
+            XTypedElement known = XTypedElementAnnotation.Find<XTypedElement>(xe);
+            if (known != null) return known;
+            Type type = ResolveType(xe, typeManager, typeof(XTypedElement));
+            if (type == null) return null;
+            XTypedElement typed = (XTypedElement)Activator.CreateInstance(type, true);
+            typed.Untyped = xe;
+            return typed;
+        }
+
+        /// <summary>The first child of the container that bears one of the names, typed.</summary>
+        public static XTypedElement ToSubstitutedXTypedElement(XTypedElement container, ILinqToXsdTypeManager typeManager, params XName[] names)
+        {
+            XElement child = container.Untyped.Elements().FirstOrDefault(e => names.Contains(e.Name));
+            return ToXTypedElement(child, typeManager);
+        }
+
+        private static Type ResolveType(XElement xe, ILinqToXsdTypeManager typeManager, Type wanted)
+        {
+            Type type;
+            XAttribute xsiType = xe.Attribute(XsiType);
+            if (xsiType != null)
+            {
+                string value = xsiType.Value.Trim();
+                int colon = value.IndexOf(':');
+                XNamespace ns = colon < 0 ? xe.GetDefaultNamespace() : xe.GetNamespaceOfPrefix(value.Substring(0, colon));
+                XName typeName = (ns ?? XNamespace.None) + value.Substring(colon + 1);
+                if (typeManager.GlobalTypeDictionary.TryGetValue(typeName, out type) && wanted.IsAssignableFrom(type) && !type.IsAbstract)
+                    return type;
+            }
+            Type element;
+            if (typeManager.GlobalElementDictionary.TryGetValue(xe.Name, out element) && wanted.IsAssignableFrom(element) && !element.IsAbstract)
+                return element;
+            if (wanted != typeof(XTypedElement) && typeManager.GlobalElementDictionary.Values.Contains(wanted))
+                return null;
+            if (!wanted.IsAbstract && wanted != typeof(XTypedElement)) return wanted;
+            if (element != null && typeManager.RootContentTypeMapping.TryGetValue(element, out type) && wanted.IsAssignableFrom(type) && !type.IsAbstract)
+                return type;
+            XTypedElement parent = xe.Parent == null ? null : XTypedElementAnnotation.Find<XTypedElement>(xe.Parent);
+            Dictionary<XName, Type> local = parent == null ? null : ((IXMetaData)parent).LocalElementsDictionary;
+            if (local != null && local.TryGetValue(xe.Name, out type) && wanted.IsAssignableFrom(type) && !type.IsAbstract)
+                return type;
+            return null;
+        }
+
+        /// <summary>A deep copy of the same class, over a copy of the element.</summary>
+        public static T CloneXTypedElement<T>(T source) where T : XTypedElement
+        {
+            T copy = (T)Activator.CreateInstance(source.GetType(), true);
+            copy.Untyped = new XElement(source.Untyped);
+            return copy;
+        }
+
+        /// <summary>The content itself, or a copy of it where it already stands in a tree.</summary>
+        public static T GetCloneIfRooted<T>(T content) where T : XTypedElement
+        {
+            if (content == null || content.xElement == null || content.xElement.Parent == null) return content;
+            return CloneXTypedElement(content);
+        }
+
+        /// <summary>Gives the content the element name of its wrapper, and the wrapper the content's element.</summary>
+        public static void SetName(XTypedElement root, XTypedElement content)
+        {
+            XElement element = content.Untyped;
+            element.Name = ((IXMetaData)root).SchemaName;
+            root.Bind(element);
+        }
+
+        public static void SetList<T>(IList<T> list, IEnumerable<T> value)
+        {
+            List<T> items = value.ToList();
+            list.Clear();
+            foreach (T item in items) list.Add(item);
+        }
+
+        public static T ParseValue<T>(XElement element, XmlSchemaDatatype datatype)
+        {
+            return element == null ? default(T) : FromText<T>(element.Value, datatype, element);
+        }
+
+        public static T ParseValue<T>(XAttribute attribute, XmlSchemaDatatype datatype)
+        {
+            return attribute == null ? default(T) : FromText<T>(attribute.Value, datatype, attribute.Parent);
+        }
+
+        public static T ParseValue<T>(XAttribute attribute, XmlSchemaDatatype datatype, T defaultValue)
+        {
+            return attribute == null ? defaultValue : FromText<T>(attribute.Value, datatype, attribute.Parent);
+        }
+
+        public static object ParseUnionValue(XElement element, SimpleTypeValidator validator)
+        {
+            return element == null ? null : validator.ParseUnion(element.Value);
+        }
+
+        public static object ParseUnionValue(XAttribute attribute, SimpleTypeValidator validator)
+        {
+            return attribute == null ? null : validator.ParseUnion(attribute.Value);
+        }
+
+        internal static T FromText<T>(string text, XmlSchemaDatatype datatype, XElement scope)
+        {
+            Type target = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
+            if (target == typeof(string)) return (T)(object)text;
+            object value = datatype.ParseValue(text, new NameTable(), scope == null ? null : (IXmlNamespaceResolver)scope.CreateNavigator());
+            if (value is T || target == typeof(object)) return (T)value;
+            if (target.IsEnum) return (T)Enum.Parse(target, text.Trim());
+            return (T)Convert.ChangeType(value, target, CultureInfo.InvariantCulture);
+        }
+
+        internal static string ToText(object value, XmlSchemaDatatype datatype)
+        {
+            if (value is string s) return s;
+            if (value is bool b) return b ? "true" : "false";
+            if (value is Uri u) return u.OriginalString;
+            try
+            {
+                return (string)datatype.ChangeType(value, typeof(string));
+            }
+            catch (Exception e) when (e is InvalidCastException || e is FormatException || e is OverflowException || e is XmlSchemaException)
+            {
+                return value is IFormattable f ? f.ToString(null, CultureInfo.InvariantCulture) : value.ToString();
+            }
+        }
+    }
+
+    /// <summary>ToXTypedElement as extension methods of XElement.</summary>
+    public static class XTypedElementExtensions
+    {
+        public static XTypedElement ToXTypedElement(this XElement xe, ILinqToXsdTypeManager typeManager)
+        {
+            return XTypedServices.ToXTypedElement(xe, typeManager);
+        }
+
+        public static T ToXTypedElement<T>(this XElement xe, ILinqToXsdTypeManager typeManager) where T : XTypedElement
+        {
+            return XTypedServices.ToXTypedElement<T>(xe, typeManager);
+        }
+
+        public static TW ToXTypedElement<TW, T>(this XElement xe, ILinqToXsdTypeManager typeManager) where TW : XTypedElement where T : XTypedElement
+        {
+            return XTypedServices.ToXTypedElement<TW, T>(xe, typeManager);
+        }
+    }
+}
