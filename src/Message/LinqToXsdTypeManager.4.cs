@@ -28,7 +28,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message {
     /// </remarks>
     public partial class LinqToXsdTypeManager : ILinqToXsdTypeManager {
         private static void BuildWrapperDictionary() {
-            wrapperDictionary.Add(typeof(Structure), typeof(StructureType));
+            wrapperDictionary.Add(typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.Structure), typeof(StructureType));
             wrapperDictionary.Add(typeof(GenericData), typeof(GenericDataType));
             wrapperDictionary.Add(typeof(GenericTimeSeriesData), typeof(GenericTimeSeriesDataType));
             wrapperDictionary.Add(typeof(StructureSpecificData), typeof(StructureSpecificDataType));
@@ -190,7 +190,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message {
             wrapperDictionary.Add(typeof(NumericValue), typeof(NumericValueType));
             wrapperDictionary.Add(typeof(TextValue), typeof(QueryTextType));
             wrapperDictionary.Add(typeof(TimeValue), typeof(TimePeriodValueType));
-            wrapperDictionary.Add(typeof(Value), typeof(SimpleValueType));
+            wrapperDictionary.Add(typeof(Value), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query.SimpleValueType));
             wrapperDictionary.Add(typeof(CategorisationWhere), typeof(CategorisationWhereType));
             wrapperDictionary.Add(typeof(CategorySchemeWhere), typeof(CategorySchemeWhereType));
             wrapperDictionary.Add(typeof(CategoryWhere), typeof(CategoryWhereType));

@@ -24,13 +24,13 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message
         /// <summary>
         /// Wraps the root of the null when it represents Structure.
         /// </summary>
-        public Structure Structure
+        public Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.Structure Structure
         {
             get
             {
                 // Each typed property is an as-cast on the single root, so at most one of them is
                 // non-null for a given document, and the rest return null rather than throwing.
-                return rootObject as Structure;
+                return rootObject as Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.Structure;
             }
         }
 
@@ -521,7 +521,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message
         /// Creates a new file to represent the grammar from new Structure.
         /// </summary>
         /// <param name="root">The content of the root element in the document.</param>
-        public  XRootNamespace (Structure root)
+        public  XRootNamespace (Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.Structure root)
         {
             // The document is built around the root's untyped element, so the typed root and the
             // XDocument share one tree and an edit through either is seen by Save.

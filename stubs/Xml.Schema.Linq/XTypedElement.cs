@@ -177,11 +177,18 @@ namespace Xml.Schema.Linq
         internal readonly XTypedElement Typed;
         internal XTypedElementAnnotation(XTypedElement typed) { Typed = typed; }
 
+        /// <summary>The typed object of class T over the element; an element wrapper before its content.</summary>
         internal static T Find<T>(XElement e) where T : XTypedElement
         {
+            T found = null;
             foreach (XTypedElementAnnotation a in e.Annotations<XTypedElementAnnotation>())
-                if (a.Typed is T t && a.Typed.xElement == e) return t;
-            return null;
+            {
+                if (!(a.Typed is T t) || a.Typed.xElement != e) continue;
+                XTypedElement content = ((IXMetaData)t).Content;
+                if (content != null && content != t) return t;
+                found = found ?? t;
+            }
+            return found;
         }
     }
 

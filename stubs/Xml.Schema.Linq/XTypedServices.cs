@@ -114,9 +114,29 @@ namespace Xml.Schema.Linq
                 return type;
             XTypedElement parent = xe.Parent == null ? null : XTypedElementAnnotation.Find<XTypedElement>(xe.Parent);
             Dictionary<XName, Type> local = parent == null ? null : ((IXMetaData)parent).LocalElementsDictionary;
-            if (local != null && local.TryGetValue(xe.Name, out type) && wanted.IsAssignableFrom(type) && !type.IsAbstract)
-                return type;
-            return null;
+            if (local != null && local.TryGetValue(xe.Name, out type) && wanted.IsAssignableFrom(type))
+                return Concrete(type, typeManager);
+            return wanted == typeof(XTypedElement) ? null : Concrete(wanted, typeManager);
+        }
+
+        /// <summary>
+        /// The type itself, or for an abstract type that the element does not name by xsi:type, the
+        /// registered concrete type nearest below it.
+        /// </summary>
+        private static Type Concrete(Type type, ILinqToXsdTypeManager typeManager)
+        {
+            if (!type.IsAbstract) return type;
+            return typeManager.GlobalTypeDictionary.Values.Concat(typeManager.GlobalElementDictionary.Values)
+                .Where(t => !t.IsAbstract && type.IsAssignableFrom(t))
+                .OrderBy(t => Depth(t) - Depth(type)).ThenBy(t => t.FullName, StringComparer.Ordinal)
+                .FirstOrDefault();
+        }
+
+        private static int Depth(Type t)
+        {
+            int depth = 0;
+            for (; t != null; t = t.BaseType) depth++;
+            return depth;
         }
 
         /// <summary>A deep copy of the same class, over a copy of the element.</summary>

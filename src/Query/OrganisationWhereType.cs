@@ -1,0 +1,56 @@
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
+{
+    /// <summary>
+    /// Condition on a single organisation within a scheme (content of OrganisationWhere). Everything
+    /// comes from ItemWhereType.
+    /// </summary>
+    public class OrganisationWhereType : ItemWhereType, Xml.Schema.Linq.IXMetaData
+    {
+        public static explicit operator OrganisationWhereType(System.Xml.Linq.XElement xe)
+        {
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<OrganisationWhereType>(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance);
+        }
+
+        public OrganisationWhereType()
+            : base()
+        {
+        }
+
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName
+        {
+            get
+            {
+                return System.Xml.Linq.XName.Get("OrganisationWhereType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/query");
+            }
+        }
+
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin
+        {
+            get
+            {
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
+            }
+        }
+
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager
+        {
+            get
+            {
+                return Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance;
+            }
+        }
+
+        public override Xml.Schema.Linq.XTypedElement Clone()
+        {
+            return Xml.Schema.Linq.XTypedServices.CloneXTypedElement<OrganisationWhereType>(this);
+        }
+
+        Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
+        {
+            return Xml.Schema.Linq.ContentModelEntity.Default;
+        }
+    }
+}
