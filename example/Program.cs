@@ -33,13 +33,13 @@ public static class Program
             Console.WriteLine("Header ID: " + header.ID);
             Console.WriteLine("Sender: " + header.Sender?.id);
         }
-        if (root.Structure != null && root.Structure.Structures.Codelists != null)
+        if (root.Structure != null && root.Structure.Content.Structures?.Codelists != null)
         {
-            foreach (var codelist in root.Structure.Structures.Codelists.Codelist)
+            foreach (var codelist in root.Structure.Content.Structures.Codelists.Codelist)
             {
                 Console.WriteLine("Codelist " + codelist.agencyID + ":" + codelist.id + "(" + codelist.version + ")");
                 foreach (var code in codelist.Item)
-                    Console.WriteLine("  " + code.id);
+                    Console.WriteLine("  " + code.Content.id);
             }
         }
         return 0;

@@ -46,6 +46,20 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
             return Xml.Schema.Linq.XTypedServices.CloneXTypedElement(this);
         }
         
+        /// <summary>
+        /// The key values of a cube region are CubeRegionKeyType and its attribute values AttributeValueSetType.
+        /// </summary>
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> {
+                { System.Xml.Linq.XName.Get("KeyValue", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"), typeof(CubeRegionKeyType) },
+                { System.Xml.Linq.XName.Get("Attribute", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"), typeof(AttributeValueSetType) } };
+        
+        System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
+            get {
+                return localElementDictionary;
+            }
+        }
+        
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
             return Xml.Schema.Linq.ContentModelEntity.Default;
         }

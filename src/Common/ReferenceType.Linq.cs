@@ -64,7 +64,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
                 {
                     return null;
                 }
-                // An xsi:type or a Ref entry in a derived class's element dictionary decides first.
+                // The typed Ref already over the element, or the class that an xsi:type or a Ref
+                // entry in a derived class's element dictionary names, comes first.
                 RefBaseType typed = XTypedServices.ToXTypedElement(x, LinqToXsdTypeManager.Instance) as RefBaseType;
                 if (typed != null)
                 {
@@ -160,9 +161,13 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
             }
         }
 
+        /// <summary>
+        /// Ref is left out: its class depends on the derived reference type (see RefClass), and an
+        /// entry of the abstract RefBaseType here would have every Ref typed alike. A derived type
+        /// may still name its Ref class in its own dictionary.
+        /// </summary>
         private static void BuildElementDictionary()
         {
-            localElementDictionary.Add(XName.Get("Ref", ""), typeof(RefBaseType));
             localElementDictionary.Add(XName.Get("URN", ""), typeof(Uri));
         }
 

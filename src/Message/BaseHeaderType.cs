@@ -70,6 +70,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message
             AddStructureType(typeof(GenericTimeSeriesDataHeaderType), typeof(GenericTimeSeriesDataStructureType));
             AddStructureType(typeof(StructureSpecificDataHeaderType), typeof(StructureSpecificDataStructureType));
             AddStructureType(typeof(StructureSpecificTimeSeriesDataHeaderType), typeof(StructureSpecificDataTimeSeriesStructureType));
+            AddStructureType(typeof(GenericMetadataHeaderType), typeof(GenericMetadataStructureType));
             AddStructureType(typeof(StructureSpecificMetadataHeaderType), typeof(StructureSpecificMetadataStructureType));
         }
 

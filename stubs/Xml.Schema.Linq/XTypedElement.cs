@@ -194,7 +194,8 @@ namespace Xml.Schema.Linq
 
     /// <summary>
     /// The position of each child element name of a typed class, from the content models, state
-    /// machines and element dictionaries that it and its base classes declare, base classes first.
+    /// machines and element dictionaries that it and its base classes declare. The most derived
+    /// class's order stands; a name that only a base class gives goes after the base's name before it.
     /// </summary>
     internal static class ElementOrder
     {
@@ -207,38 +208,44 @@ namespace Xml.Schema.Linq
             {
                 Dictionary<XName, int> order;
                 if (cache.TryGetValue(type, out order)) return order;
-                order = new Dictionary<XName, int>();
-                var chain = new List<Type>();
-                for (Type t = type; t != null && t != typeof(XTypedElement); t = t.BaseType) chain.Insert(0, t);
-                foreach (Type t in chain)
+                var merged = new List<XName[]>();
+                for (Type t = type; t != null && t != typeof(XTypedElement); t = t.BaseType)
                 {
                     if (!typeof(IXMetaData).IsAssignableFrom(t)) continue;
-                    var names = new List<XName[]>();
-                    InterfaceMapping map = t.GetInterfaceMap(typeof(IXMetaData));
-                    for (int i = 0; i < map.TargetMethods.Length; i++)
+                    int anchor = -1;
+                    foreach (XName[] group in Declared(typed, t))
                     {
-                        MethodInfo m = map.TargetMethods[i];
-                        if (m.DeclaringType != t) continue;
-                        string name = map.InterfaceMethods[i].Name;
-                        if (name == "GetContentModel") ((ContentModelEntity)m.Invoke(typed, null))?.CollectNames(names);
-                        else if (name == "GetValidationStates") ((FSM)m.Invoke(typed, null))?.CollectNames(names);
-                    }
-                    for (int i = 0; i < map.TargetMethods.Length; i++)
-                    {
-                        if (map.TargetMethods[i].DeclaringType != t || map.InterfaceMethods[i].Name != "get_LocalElementsDictionary") continue;
-                        var dict = (Dictionary<XName, Type>)map.TargetMethods[i].Invoke(typed, null);
-                        if (dict != null) foreach (XName n in dict.Keys) names.Add(new[] { n });
-                    }
-                    foreach (XName[] group in names)
-                    {
-                        if (group.Any(order.ContainsKey)) continue;
-                        int position = order.Count;
-                        foreach (XName n in group) order[n] = position;
+                        int found = merged.FindIndex(g => g.Intersect(group).Any());
+                        if (found >= 0) anchor = found;
+                        else merged.Insert(++anchor, group);
                     }
                 }
+                order = new Dictionary<XName, int>();
+                for (int i = 0; i < merged.Count; i++)
+                    foreach (XName n in merged[i]) order[n] = i;
                 cache[type] = order;
                 return order;
             }
+        }
+
+        /// <summary>The names that one class of the chain declares itself: its model or state machine, then its dictionary.</summary>
+        private static List<XName[]> Declared(XTypedElement typed, Type t)
+        {
+            var names = new List<XName[]>();
+            InterfaceMapping map = t.GetInterfaceMap(typeof(IXMetaData));
+            foreach (string member in new[] { "GetContentModel", "GetValidationStates", "get_LocalElementsDictionary" })
+            {
+                for (int i = 0; i < map.TargetMethods.Length; i++)
+                {
+                    MethodInfo m = map.TargetMethods[i];
+                    if (m.DeclaringType != t || map.InterfaceMethods[i].Name != member) continue;
+                    object declared = m.Invoke(typed, null);
+                    if (declared is ContentModelEntity model) model.CollectNames(names);
+                    else if (declared is FSM fsm) fsm.CollectNames(names);
+                    else if (declared is Dictionary<XName, Type> dict) names.AddRange(dict.Keys.Select(n => new[] { n }));
+                }
+            }
+            return names;
         }
     }
 }
