@@ -9,7 +9,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message
     
     /// <summary>
     /// Structure-specific data message; derives straight from MessageType and keeps its Header,
-    /// wildcard and Footer rules.
+    /// wildcard and Footer rules, the Header read as a StructureSpecificDataHeaderType.
     /// </summary>
     public class StructureSpecificDataType : MessageType, IXMetaData
     {
@@ -61,6 +61,10 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message
             return XTypedServices.CloneXTypedElement<StructureSpecificDataType>(this);
         }
         
+        // The Header child is read as this message's own header type, not the abstract base header.
+        private static readonly System.Collections.Generic.Dictionary<XName, System.Type> localElementDictionary = MessageParts.BuildElementDictionary(typeof(StructureSpecificDataHeaderType), new XName[0], new System.Type[0]);
+        System.Collections.Generic.Dictionary<XName, System.Type> IXMetaData.LocalElementsDictionary { get { return localElementDictionary; } }
+
         ContentModelEntity IXMetaData.GetContentModel()
         {
             // Default content model: validation falls back to the inherited states.

@@ -65,6 +65,10 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message
             return XTypedServices.CloneXTypedElement<StructureSpecificTimeSeriesDataType>(this);
         }
         
+        // The Header child is read as this message's own header type, not the abstract base header.
+        private static readonly System.Collections.Generic.Dictionary<XName, System.Type> localElementDictionary = MessageParts.BuildElementDictionary(typeof(StructureSpecificTimeSeriesDataHeaderType), new XName[0], new System.Type[0]);
+        System.Collections.Generic.Dictionary<XName, System.Type> IXMetaData.LocalElementsDictionary { get { return localElementDictionary; } }
+
         ContentModelEntity IXMetaData.GetContentModel()
         {
             // Default content model: validation falls back to the inherited states.

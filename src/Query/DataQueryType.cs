@@ -9,7 +9,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
     #pragma warning disable 1591
 
     /// <summary>
-    /// Typed view of a data query: return details followed by the data parameters (the Query
+    /// Typed view of a data query: return details followed by the data parameters (the DataWhere
     /// element), in that fixed order. The Query child of the message-level DataQueryType has this
     /// type; TimeSeriesDataQueryType and GenericDataQueryType derive from it.
     /// </summary>
@@ -35,7 +35,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
             BuildElementDictionary();
             contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
                         new NamedContentModelEntity(XName.Get("ReturnDetails", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/query")),
-                        new NamedContentModelEntity(XName.Get("Query", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/query"))});
+                        new NamedContentModelEntity(XName.Get("DataWhere", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/query"))});
         }
 
         public DataQueryType()
@@ -64,11 +64,11 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
         {
             get
             {
-                return ((DataParametersAndType)(base.GetElement(XName.Get("Query", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/query"))));
+                return ((DataParametersAndType)(base.GetElement(XName.Get("DataWhere", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/query"))));
             }
             set
             {
-                base.SetElement(XName.Get("Query", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/query"), value);
+                base.SetElement(XName.Get("DataWhere", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/query"), value);
             }
         }
 
@@ -116,7 +116,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
         private static void BuildElementDictionary()
         {
             localElementDictionary.Add(XName.Get("ReturnDetails", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/query"), typeof(DataReturnDetailsType));
-            localElementDictionary.Add(XName.Get("Query", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/query"), typeof(DataParametersAndType));
+            localElementDictionary.Add(XName.Get("DataWhere", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/query"), typeof(DataParametersAndType));
         }
 
         ContentModelEntity IXMetaData.GetContentModel()

@@ -215,6 +215,7 @@ namespace Xml.Schema.Linq
             }
             catch (Exception e) when (e is InvalidCastException || e is FormatException || e is OverflowException || e is XmlSchemaException)
             {
+                if (value is DateTime d) return XmlConvert.ToString(d, XmlDateTimeSerializationMode.RoundtripKind);
                 return value is IFormattable f ? f.ToString(null, CultureInfo.InvariantCulture) : value.ToString();
             }
         }

@@ -1,0 +1,165 @@
+using System.Xml.Linq;
+using Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common;
+using Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure;
+using Xunit;
+using Msg = Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message;
+using Str = Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure;
+
+namespace SdmxMl.Tests
+{
+    public class StructureMessageTests
+    {
+        private const string Mes = "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/message";
+        private const string S = "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure";
+        private const string Com = "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common";
+        private static readonly string DataFile = Path.Combine(AppContext.BaseDirectory, "Data", "structure-artefacts.xml");
+
+        [Fact]
+        public void Load_ReadsHeaderAndEveryKindOfArtefact()
+        {
+            var message = Msg.Structure.Load(DataFile).Content;
+            var header = message.Header;
+            Assert.Equal("STR_ALL", header.ID);
+            Assert.True(header.Test);
+            Assert.Equal(new DateTime(2024, 3, 1, 10, 0, 0), Assert.IsType<DateTime>(header.Prepared));
+            Assert.Equal("ECB", header.Sender.id);
+            Assert.Equal("Banque centrale européenne", header.Sender.Name.Single(n => n.lang == "fr").TypedValue);
+            Assert.Equal("ESTAT", header.Receiver.Single().id);
+
+            var s = message.Structures;
+            var orgs = s.OrganisationSchemes;
+            Assert.Equal("ECB", orgs.AgencyScheme[0].Item.Single().Content.id);
+            Assert.Equal("IMF", orgs.DataConsumerScheme[0].Item.Single().Content.id);
+            Assert.Equal("BE2", orgs.DataProviderScheme[0].Item.Single().Content.id);
+            Assert.Equal("DG_S", orgs.OrganisationUnitScheme[0].Item[1].Parent.Ref.id);
+
+            Assert.Equal("ECB_EXR1", s.Dataflows.Dataflow[0].Structure.Ref.id);
+            Assert.Equal("ECB_MSD", s.Metadataflows.Metadataflow[0].Structure.Ref.id);
+
+            var economy = s.CategorySchemes.CategoryScheme[0].Item.Single();
+            Assert.Equal("ECO", economy.Content.id);
+            Assert.Equal("FX", economy.Content.Item.Single().Content.id);
+            var categorisation = s.Categorisations.Categorisation[0];
+            Assert.Equal("EXR", categorisation.Source.Ref.id);
+            Assert.Equal("TOPICS", categorisation.Target.Ref.maintainableParentID);
+
+            var codelist = s.Codelists.Codelist.Single();
+            Assert.Equal(("CL_FREQ", "ECB", "1.0", true), (codelist.id, codelist.agencyID, codelist.version, codelist.isFinal));
+            Assert.Equal(new Uri("urn:sdmx:org.sdmx.infomodel.codelist.Codelist=ECB:CL_FREQ(1.0)"), codelist.urn);
+            Assert.Equal("Frequencies in use", codelist.Annotations.Annotation[0].AnnotationText[0].TypedValue);
+            Assert.Equal(new[] { "A", "M", "D" }, codelist.Item.Select(c => c.Content.id));
+            Assert.Equal("M", codelist.Item[2].Content.Parent.Ref.id);
+
+            var hierarchy = s.HierarchicalCodelists.HierarchicalCodelist[0].Hierarchy.Single();
+            Assert.Equal("FREQ", s.HierarchicalCodelists.HierarchicalCodelist[0].IncludedCodelist[0].alias);
+            Assert.Equal("D", hierarchy.HierarchicalCode[0].HierarchicalCode[0].CodeID.Ref.id);
+
+            var freq = (ConceptType)s.Concepts.ConceptScheme[0].Item[0].Content;
+            Assert.Equal("CL_FREQ", freq.CoreRepresentation.Enumeration.Ref.id);
+
+            var msd = s.MetadataStructures.MetadataStructure[0].MetadataStructureComponents;
+            Assert.Equal("Dataflow", msd.MetadataTarget[0].IdentifiableObjectTarget[0].objectType);
+            Assert.Equal("FLOW_TARGET", msd.ReportStructure[0].MetadataTarget[0].Ref.id);
+            Assert.Equal("SOURCE", msd.ReportStructure[0].Component.Single().Content.id);
+
+            var dsd = s.DataStructures.DataStructure[0].DataStructureComponents;
+            var dimension = dsd.DimensionList.Dimension.Single().Content;
+            Assert.Equal((1, "FREQ", "CL_FREQ"), (dimension.position, dimension.ConceptIdentity.Ref.id, dimension.LocalRepresentation.Enumeration.Ref.id));
+            var time = dsd.DimensionList.TimeDimension.Single().Content;
+            Assert.Equal(("TIME_PERIOD", 2, "ObservationalTimePeriod"), (time.id, time.position, time.LocalRepresentation.TextFormat.textType));
+            var attribute = dsd.AttributeList.Attribute.Single();
+            Assert.Equal(("Mandatory", "OBS_VALUE"), (attribute.assignmentStatus, attribute.AttributeRelationship.PrimaryMeasure.Ref.id));
+            Assert.Equal("OBS_VALUE", dsd.MeasureList.Component.Single().ConceptIdentity.Ref.id);
+
+            var codeMap = s.StructureSets.StructureSet[0].CodelistMap.Single();
+            Assert.Equal(("D", "M"), (codeMap.ItemAssociation[0].Source.Ref.id, codeMap.ItemAssociation[0].Target.Ref.id));
+            var reporting = (ReportingCategoryType)s.ReportingTaxonomies.ReportingTaxonomy[0].Item.Single().Content;
+            Assert.Equal("EXR", reporting.ProvisioningMetadata[0].Ref.id);
+            var step = s.Processes.Process[0].ProcessStep[0];
+            Assert.Equal(("EXR", "PUBLISH"), (step.Input[0].ObjectReference.Ref.id, step.Transition[0].TargetStep.Ref.id));
+            var constraint = s.Constraints.ContentConstraint.Single();
+            Assert.Equal(("Allowed", "EXR"), (constraint.type, constraint.ConstraintAttachment.Dataflow[0].Ref.id));
+            var agreement = s.ProvisionAgreements.ProvisionAgreement.Single();
+            Assert.Equal(("EXR", "BE2"), (agreement.StructureUsage.Ref.id, agreement.DataProvider.Ref.id));
+        }
+
+        private static Name En(string text) => new Name { lang = "en", TypedValue = text };
+
+        private static ConceptReferenceType ConceptRef(string id) =>
+            new ConceptReferenceType { Ref = new ConceptRefType { id = id, maintainableParentID = "CS", maintainableParentVersion = "1.0", agencyID = "TEST" } };
+
+        /// <summary>A structure message built in code, each parent filled before or after its children are set.</summary>
+        private static Msg.Structure Build()
+        {
+            var codelist = new CodelistType();
+            codelist.Item.Add(new Str.Code(new CodeType { id = "BE", Name = new[] { En("Belgium") } }));
+            codelist.Item.Add(new Str.Code(new CodeType { id = "FR", Name = new[] { En("France") } }));
+            codelist.Name.Add(En("Area"));
+            codelist.isFinal = true;
+            codelist.id = "CL_AREA";
+            codelist.agencyID = "TEST";
+            codelist.version = "1.0";
+
+            var concepts = new ConceptSchemeType { id = "CS", agencyID = "TEST", version = "1.0", Name = new[] { En("Concepts") } };
+            concepts.Item.Add(new Str.Concept(new ConceptType
+            {
+                CoreRepresentation = new ConceptRepresentation { Enumeration = new CodelistReferenceType { Ref = new CodelistRefType { id = "CL_AREA", agencyID = "TEST", version = "1.0" } } },
+                Name = new[] { En("Area") },
+                id = "AREA",
+            }));
+            concepts.Item.Add(new Str.Concept(new ConceptType { id = "OBS_VALUE", Name = new[] { En("Value") } }));
+
+            var components = new DataStructureComponentsType
+            {
+                MeasureList = new MeasureList(new MeasureListType { id = "MeasureDescriptor" }),
+                DimensionList = new DimensionList(new DimensionListType { id = "DimensionDescriptor" }),
+            };
+            components.MeasureList.Component.Add(new Str.PrimaryMeasure(new PrimaryMeasureType { id = "OBS_VALUE", ConceptIdentity = ConceptRef("OBS_VALUE") }));
+            components.DimensionList.Dimension.Add(new Str.Dimension(new DimensionType
+            {
+                LocalRepresentation = new SimpleDataStructureRepresentationType { Enumeration = new CodelistReferenceType { Ref = new CodelistRefType { id = "CL_AREA", agencyID = "TEST", version = "1.0" } } },
+                ConceptIdentity = ConceptRef("AREA"),
+                id = "AREA",
+                position = 1,
+            }));
+            var dsd = new Str.DataStructureType { DataStructureComponents = new DataStructureComponents(components), Name = new[] { En("Trade") }, id = "DSD_TRADE", agencyID = "TEST", version = "1.0" };
+
+            var message = new Msg.Structure();
+            message.Content.Structures = new StructuresType
+            {
+                DataStructures = new DataStructuresType { DataStructure = new[] { dsd } },
+                Concepts = new ConceptsType { ConceptScheme = new[] { concepts } },
+                Codelists = new CodelistsType { Codelist = new[] { codelist } },
+            };
+            message.Content.Header = new Msg.StructureHeaderType
+            {
+                Receiver = new[] { new Msg.PartyType { id = "ESTAT" } },
+                Sender = new Msg.SenderType { id = "TEST" },
+                Prepared = new DateTime(2024, 5, 6, 7, 8, 9),
+                Test = false,
+                ID = "BUILT_1",
+            };
+            return message;
+        }
+
+        [Fact]
+        public void Build_SaveAndParse_ReadsTheSameValuesBack()
+        {
+            var writer = new StringWriter();
+            Build().Save(writer);
+            var message = Msg.Structure.Parse(writer.ToString()).Content;
+
+            Assert.Equal(("BUILT_1", false, "TEST", "ESTAT"), (message.Header.ID, message.Header.Test, message.Header.Sender.id, message.Header.Receiver[0].id));
+            Assert.Equal(new DateTime(2024, 5, 6, 7, 8, 9), message.Header.Prepared);
+            var codelist = message.Structures.Codelists.Codelist.Single();
+            Assert.Equal(("CL_AREA", "TEST", "1.0", true, "Area"), (codelist.id, codelist.agencyID, codelist.version, codelist.isFinal, codelist.Name[0].TypedValue));
+            Assert.Equal(new[] { "Belgium", "France" }, codelist.Item.Select(c => c.Content.Name[0].TypedValue));
+            var area = (ConceptType)message.Structures.Concepts.ConceptScheme[0].Item[0].Content;
+            Assert.Equal("CL_AREA", area.CoreRepresentation.Enumeration.Ref.id);
+            var dsd = message.Structures.DataStructures.DataStructure.Single().DataStructureComponents;
+            var dimension = dsd.DimensionList.Dimension.Single().Content;
+            Assert.Equal(("AREA", 1, "CS", "CL_AREA"), (dimension.ConceptIdentity.Ref.id, dimension.position, dimension.ConceptIdentity.Ref.maintainableParentID, dimension.LocalRepresentation.Enumeration.Ref.id));
+            Assert.Equal("OBS_VALUE", dsd.MeasureList.Component.Single().ConceptIdentity.Ref.id);
+        }
+    }
+}
