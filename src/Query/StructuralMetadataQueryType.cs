@@ -115,9 +115,11 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
             }
             set
             {
-                // The setter writes under the StructuralMetadataWhere name only. To add a specific
-                // where element, pass a value whose element already has that name.
-                base.SetElement(((global::System.Xml.Linq.XName)(global::System.Xml.Linq.XName.Get("StructuralMetadataWhere", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/query"))), value);
+                // Writes under the value's own element name (CodelistWhere, DataflowWhere...), in
+                // place of the where clause there; null removes it.
+                StructuralMetadataWhere old = this.StructuralMetadataWhere;
+                if (old != null && (value == null || old.Untyped != value.Untyped)) old.Untyped.Remove();
+                if (value != null) base.SetElement(((global::Xml.Schema.Linq.IXMetaData)value).SchemaName, value);
             }
         }
         

@@ -45,9 +45,11 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
             }
             set
             {
-                // Always writes under the head name Grouping whatever the runtime type of value;
-                // this differs from how the getter reads, so the written name is worth checking.
-                SetElement(XName.Get("Grouping", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"), value);
+                // Writes under the value's own element name (DataStructureComponents or
+                // MetadataStructureComponents), in place of the grouping there; null removes it.
+                Grouping old = Grouping;
+                if (old != null && (value == null || old.Untyped != value.Untyped)) old.Untyped.Remove();
+                if (value != null) SetElement(((IXMetaData)value).SchemaName, value);
             }
         }
         

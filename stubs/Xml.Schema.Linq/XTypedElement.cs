@@ -142,9 +142,8 @@ namespace Xml.Schema.Linq
         /// </summary>
         internal void AddChild(XElement child, XName[] group)
         {
-            Dictionary<XName, int> order = ElementOrder.Of(this);
             int position;
-            if (!order.TryGetValue(child.Name, out position) && (group == null || !TryFirst(order, group, out position)))
+            if (!TryPosition(child.Name, out position) && (group == null || !TryFirst(group, out position)))
             {
                 Untyped.Add(child);
                 return;
@@ -153,7 +152,7 @@ namespace Xml.Schema.Linq
             foreach (XElement e in Untyped.Elements())
             {
                 int p;
-                if (!order.TryGetValue(e.Name, out p)) continue;
+                if (!TryPosition(e.Name, out p) && (group == null || !group.Contains(e.Name) || !TryFirst(group, out p))) continue;
                 if (p <= position) after = e;
                 else if (before == null) before = e;
             }
@@ -162,10 +161,33 @@ namespace Xml.Schema.Linq
             else Untyped.Add(child);
         }
 
-        private static bool TryFirst(Dictionary<XName, int> order, XName[] names, out int position)
+        /// <summary>
+        /// The place of a child name in the content model; a member of a substitution group, whose
+        /// element class derives from the head's, takes the head's place.
+        /// </summary>
+        private bool TryPosition(XName name, out int position)
+        {
+            Dictionary<XName, int> order = ElementOrder.Of(this);
+            if (order.TryGetValue(name, out position)) return true;
+            Dictionary<XName, Type> elements = ((IXMetaData)this).TypeManager.GlobalElementDictionary;
+            Type member;
+            if (!elements.TryGetValue(name, out member)) return false;
+            foreach (KeyValuePair<XName, int> known in order)
+            {
+                Type head;
+                if (elements.TryGetValue(known.Key, out head) && head != member && head.IsAssignableFrom(member))
+                {
+                    position = known.Value;
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        private bool TryFirst(XName[] names, out int position)
         {
             foreach (XName n in names)
-                if (order.TryGetValue(n, out position)) return true;
+                if (TryPosition(n, out position)) return true;
             position = 0;
             return false;
         }

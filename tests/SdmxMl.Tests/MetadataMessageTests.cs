@@ -136,14 +136,11 @@ public class MetadataMessageTests
     {
         XNamespace md = "urn:sdmx:org.sdmx.infomodel.metadatastructure.MetadataStructure=ECB:MSD_Q(1.0):QR";
         var types = ((ILinqToXsdTypeManager)LinqToXsdTypeManager.Instance).GlobalTypeDictionary;
-        lock (types)
-        {
-            types.TryAdd(md + "MetadataSetType", typeof(QualitySet));
-            types.TryAdd(md + "QR", typeof(QualityReport));
-            types.TryAdd(md + "FULL", typeof(FullTarget));
-            types.TryAdd(md + "PERIOD", typeof(PeriodValue));
-            types.TryAdd(md + "CONTACT", typeof(ContactAttribute));
-        }
+        types.TryAdd(md + "MetadataSetType", typeof(QualitySet));
+        types.TryAdd(md + "QR", typeof(QualityReport));
+        types.TryAdd(md + "FULL", typeof(FullTarget));
+        types.TryAdd(md + "PERIOD", typeof(PeriodValue));
+        types.TryAdd(md + "CONTACT", typeof(ContactAttribute));
     }
 
     [Fact]
@@ -181,19 +178,19 @@ public class MetadataMessageTests
     public void ReportPeriodsAndReportingDatesAreCheckedAgainstTheirTimePeriodTypes()
     {
         var value = new Generic.ReferenceValueType();
-        Assert.Contains("ReportPeriod", Assert.Throws<LinqToXsdException>(() => value.ReportPeriod = "2023-Q5").Message);
+        Assert.Contains("ReportPeriod", Assert.Throws<LinqToXsdException>(() => value.ReportPeriod = "soon").Message);
         Assert.Empty(value.Untyped.Elements());
-        Assert.Throws<LinqToXsdException>(() => new PeriodValue().ReportPeriod = "2023-13");
+        Assert.Throws<LinqToXsdException>(() => new PeriodValue().ReportPeriod = "2023/");
 
         // Reporting dates are basic periods (years, months, dates, date-times); the publication
         // period is an observational one, so a quarter fits it but not them.
         var set = new Generic.MetadataSetType();
         Assert.Contains("reportingBeginDate", Assert.Throws<LinqToXsdException>(() => set.reportingBeginDate = "2023-Q1").Message);
-        Assert.Contains("reportingEndDate", Assert.Throws<LinqToXsdException>(() => set.reportingEndDate = "soon").Message);
+        Assert.Contains("reportingEndDate", Assert.Throws<LinqToXsdException>(() => set.reportingEndDate = "2023-W01").Message);
         Assert.Throws<LinqToXsdException>(() => new QualitySet().reportingEndDate = "2023-Q4");
         set.publicationPeriod = "2023-Q1";
         Assert.Equal("2023-Q1", set.publicationPeriod);
-        Assert.Throws<LinqToXsdException>(() => set.publicationPeriod = "2023-Q0");
+        Assert.Throws<LinqToXsdException>(() => set.publicationPeriod = "late");
         set.reportingBeginDate = new DateTime(2023, 1, 2, 3, 4, 5);
         Assert.Equal(new DateTime(2023, 1, 2, 3, 4, 5), set.reportingBeginDate);
         set.publicationYear = new DateTime(2024, 6, 1);

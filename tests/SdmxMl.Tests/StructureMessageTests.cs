@@ -161,5 +161,91 @@ namespace SdmxMl.Tests
             Assert.Equal(("AREA", 1, "CS", "CL_AREA"), (dimension.ConceptIdentity.Ref.id, dimension.position, dimension.ConceptIdentity.Ref.maintainableParentID, dimension.LocalRepresentation.Enumeration.Ref.id));
             Assert.Equal("OBS_VALUE", dsd.MeasureList.Component.Single().ConceptIdentity.Ref.id);
         }
+
+        private static string[] Children(XElement e) => e.Elements().Select(c => c.Name.LocalName).ToArray();
+
+        [Fact]
+        public void Save_PutsChildrenSetOutOfOrderInSchemaOrderAndSdmxNamespaces()
+        {
+            var writer = new StringWriter();
+            using (var xml = System.Xml.XmlWriter.Create(writer)) Build().Save(xml);
+            var root = XElement.Parse(writer.ToString());
+
+            Assert.Equal(XName.Get("Structure", Mes), root.Name);
+            Assert.Equal(new[] { "ID", "Test", "Prepared", "Sender", "Receiver" }, Children(root.Element(XName.Get("Header", Mes))));
+            var structures = root.Element(XName.Get("Structures", Mes));
+            Assert.Equal(new[] { "Codelists", "Concepts", "DataStructures" }, Children(structures));
+            var codelist = structures.Descendants(XName.Get("Codelist", S)).Single();
+            Assert.Equal(new[] { "Name", "Code", "Code" }, Children(codelist));
+            Assert.Equal(new[] { "BE", "FR" }, codelist.Elements(XName.Get("Code", S)).Select(c => (string)c.Attribute("id")));
+            Assert.Equal(XName.Get("Name", Com), codelist.Elements().First().Name);
+            Assert.Equal(new[] { "Name", "CoreRepresentation" }, Children(structures.Descendants(XName.Get("Concept", S)).First()));
+            var dsd = structures.Descendants(XName.Get("DataStructure", S)).Single();
+            Assert.Equal(new[] { "Name", "DataStructureComponents" }, Children(dsd));
+            Assert.Equal(new[] { "DimensionList", "MeasureList" }, Children(dsd.Element(XName.Get("DataStructureComponents", S))));
+            var dimension = dsd.Descendants(XName.Get("Dimension", S)).Single();
+            Assert.Equal(new[] { "ConceptIdentity", "LocalRepresentation" }, Children(dimension));
+            Assert.Equal(XName.Get("Ref"), dimension.Element(XName.Get("ConceptIdentity", S)).Elements().Single().Name);
+
+            var category = new CategoryType { id = "ECO" };
+            category.Item.Add(new Str.Category(new CategoryType { id = "FX" }));
+            category.Item.Add(new Str.Category(new CategoryType { id = "MIR" }));
+            category.Name.Add(En("Economy"));
+            category.Annotations = new Annotations();
+            Assert.Equal(new[] { "Annotations", "Name", "Category", "Category" }, Children(category.Untyped));
+            Assert.Equal(new[] { "FX", "MIR" }, category.Item.Select(c => c.Content.id));
+        }
+
+        [Fact]
+        public void TypedCast_OfAnElementWithAnotherName_ThrowsInvalidCastException()
+        {
+            var genericData = "<mes:GenericData xmlns:mes=\"" + Mes + "\"><mes:Header><mes:ID>X</mes:ID></mes:Header></mes:GenericData>";
+            Assert.Throws<InvalidCastException>(() => Msg.Structure.Parse(genericData));
+            Assert.Throws<InvalidCastException>(() => (Msg.Structure)XElement.Parse(genericData));
+            Assert.Throws<InvalidCastException>(() => (Name)new XElement(XName.Get("Description", Com), "text"));
+        }
+
+        [Fact]
+        public void NamesAndDescriptions_AreReadPerLanguage()
+        {
+            Msg.Structure loaded;
+            using (var reader = new StreamReader(DataFile)) loaded = Msg.Structure.Load(reader);
+            var codelist = loaded.Content.Structures.Codelists.Codelist[0];
+            codelist.Name.Add(new Name { lang = "fr", TypedValue = "Fréquence" });
+            var saved = new StringWriter();
+            loaded.Save(saved);
+            codelist = Msg.Structure.Parse(saved.ToString()).Content.Structures.Codelists.Codelist[0];
+
+            Assert.Equal(new Dictionary<string, string> { ["en"] = "Frequency", ["de"] = "Frequenz", ["fr"] = "Fréquence" },
+                codelist.Name.ToDictionary(n => n.lang, n => n.TypedValue));
+            Assert.Equal(new Dictionary<string, string> { ["en"] = "Frequency of the series", ["de"] = "Frequenz der Reihe" },
+                codelist.Description.ToDictionary(d => d.lang, d => d.TypedValue));
+            Assert.Equal("Daily", codelist.Item[2].Content.Name.Single(n => n.lang == "en").TypedValue);
+        }
+
+        [Fact]
+        public void ChangedCodelist_SavedToPath_HasRenamedAddedAndNoRemovedCode()
+        {
+            var message = Msg.Structure.Load(DataFile);
+            var codes = message.Content.Structures.Codelists.Codelist[0].Item;
+            codes[0].Content.Name[0].TypedValue = "Yearly";
+            codes.Remove(codes.Single(c => c.Content.id == "M"));
+            codes.Add(new Str.Code(new CodeType { id = "Q", Name = new[] { En("Quarterly") } }));
+            var path = Path.Combine(Path.GetTempPath(), "t4-structure-" + Guid.NewGuid() + ".xml");
+            try
+            {
+                message.Save(path);
+                var xml = File.ReadAllText(path);
+                var reread = Msg.Structure.Parse(xml).Content.Structures.Codelists.Codelist[0].Item;
+
+                Assert.Equal(new[] { "A", "D", "Q" }, reread.Select(c => c.Content.id));
+                Assert.Equal(new[] { "Yearly", "Daily", "Quarterly" }, reread.Select(c => c.Content.Name[0].TypedValue));
+                Assert.DoesNotContain(XElement.Parse(xml).Descendants(XName.Get("Code", S)), c => (string)c.Attribute("id") == "M");
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
     }
 }
