@@ -20,7 +20,8 @@ public class XRootTests
 
         root.Structure.Content.Header.ID = "STR_002";
         var saved = new StringWriter();
-        root.XDocument.Save(saved);
+        root.Save(saved);
+        Assert.Same(root.Structure.Untyped, root.XDocument.Root);
         XRoot again = XRoot.Load(new StringReader(saved.ToString()));
         Assert.Equal("STR_002", again.Structure.Content.Header.ID);
         Assert.Equal("CL_FREQ", again.Structure.Content.Structures.Codelists.Codelist[0].id);
