@@ -10,9 +10,8 @@ namespace Xml.Schema.Linq
 {
     public class RestrictionFacets
     {
-        internal readonly RestrictionFlags Flags;
         internal readonly object[] Enumeration;
-        internal readonly int FractionDigits, Length, MaxLength, MinLength, TotalDigits;
+        internal readonly int Length, MaxLength, MinLength;
         internal readonly object MaxExclusive, MaxInclusive, MinExclusive, MinInclusive;
         internal readonly Regex[] Patterns;
         internal readonly XmlSchemaWhiteSpace WhiteSpace;
@@ -21,9 +20,7 @@ namespace Xml.Schema.Linq
             object maxExclusive, object maxInclusive, int maxLength, object minExclusive, object minInclusive,
             int minLength, string[] patterns, int totalDigits, XmlSchemaWhiteSpace whiteSpace)
         {
-            Flags = flags;
             Enumeration = enumeration;
-            FractionDigits = fractionDigits;
             Length = length;
             MaxExclusive = maxExclusive;
             MaxInclusive = maxInclusive;
@@ -32,7 +29,6 @@ namespace Xml.Schema.Linq
             MinInclusive = minInclusive;
             MinLength = minLength;
             Patterns = patterns == null ? null : patterns.Select(p => new Regex("^(?:" + p + ")$")).ToArray();
-            TotalDigits = totalDigits;
             WhiteSpace = whiteSpace;
         }
 

@@ -142,8 +142,11 @@ namespace Xml.Schema.Linq
         /// </summary>
         internal void AddChild(XElement child, XName[] group)
         {
+            int groupPosition = -1;
+            if (group != null && !TryFirst(group, out groupPosition)) groupPosition = -1;
             int position;
-            if (!TryPosition(child.Name, out position) && (group == null || !TryFirst(group, out position)))
+            if (!TryPosition(child.Name, out position)) position = groupPosition;
+            if (position < 0)
             {
                 Untyped.Add(child);
                 return;
@@ -152,7 +155,11 @@ namespace Xml.Schema.Linq
             foreach (XElement e in Untyped.Elements())
             {
                 int p;
-                if (!TryPosition(e.Name, out p) && (group == null || !group.Contains(e.Name) || !TryFirst(group, out p))) continue;
+                if (!TryPosition(e.Name, out p))
+                {
+                    if (groupPosition < 0 || !group.Contains(e.Name)) continue;
+                    p = groupPosition;
+                }
                 if (p <= position) after = e;
                 else if (before == null) before = e;
             }
