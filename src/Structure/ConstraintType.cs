@@ -8,7 +8,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
 
     /// <summary>
     /// Abstract base of the attachment and content constraints: a maintainable that names what it
-    /// is attached to (ConstraintAttachment) and lists sets of data or metadata keys, in any mix.
+    /// is attached to (ConstraintAttachment) and lists sets of data or metadata keys and cube or metadata target regions.
     /// </summary>
     public abstract class ConstraintType : ConstraintBaseType, IXMetaData
     {
@@ -17,6 +17,12 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private XTypedList<MetadataKeySetType> MetadataKeySetField;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private XTypedList<Common.CubeRegionType> CubeRegionField;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private XTypedList<Common.MetadataTargetRegionType> MetadataTargetRegionField;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, System.Type> localElementDictionary = new Dictionary<XName, System.Type>();
@@ -40,7 +46,10 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
                 new NamedContentModelEntity(XName.Get("ConstraintAttachment", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure")),
                 new ChoiceContentModelEntity(
                     new NamedContentModelEntity(XName.Get("DataKeySet", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure")),
-                    new NamedContentModelEntity(XName.Get("MetadataKeySet", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"))));
+                    new NamedContentModelEntity(XName.Get("MetadataKeySet", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"))),
+                new ChoiceContentModelEntity(
+                    new NamedContentModelEntity(XName.Get("CubeRegion", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure")),
+                    new NamedContentModelEntity(XName.Get("MetadataTargetRegion", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"))));
         }
 
         public ConstraintType()
@@ -123,6 +132,66 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
             }
         }
 
+        /// <summary>
+        /// A live view over the CubeRegion children.
+        /// </summary>
+        public IList<Common.CubeRegionType> CubeRegion
+        {
+            get
+            {
+                if (CubeRegionField == null)
+                {
+                    CubeRegionField = new XTypedList<Common.CubeRegionType>(this, LinqToXsdTypeManager.Instance, XName.Get("CubeRegion", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"));
+                }
+                return CubeRegionField;
+            }
+            set
+            {
+                if (value == null)
+                {
+                    CubeRegionField = null;
+                }
+                else if (CubeRegionField == null)
+                {
+                    CubeRegionField = XTypedList<Common.CubeRegionType>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("CubeRegion", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"));
+                }
+                else
+                {
+                    XTypedServices.SetList<Common.CubeRegionType>(CubeRegionField, value);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A live view over the MetadataTargetRegion children.
+        /// </summary>
+        public IList<Common.MetadataTargetRegionType> MetadataTargetRegion
+        {
+            get
+            {
+                if (MetadataTargetRegionField == null)
+                {
+                    MetadataTargetRegionField = new XTypedList<Common.MetadataTargetRegionType>(this, LinqToXsdTypeManager.Instance, XName.Get("MetadataTargetRegion", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"));
+                }
+                return MetadataTargetRegionField;
+            }
+            set
+            {
+                if (value == null)
+                {
+                    MetadataTargetRegionField = null;
+                }
+                else if (MetadataTargetRegionField == null)
+                {
+                    MetadataTargetRegionField = XTypedList<Common.MetadataTargetRegionType>.Initialize(this, LinqToXsdTypeManager.Instance, value, XName.Get("MetadataTargetRegion", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"));
+                }
+                else
+                {
+                    XTypedServices.SetList<Common.MetadataTargetRegionType>(MetadataTargetRegionField, value);
+                }
+            }
+        }
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Dictionary<XName, System.Type> IXMetaData.LocalElementsDictionary
         {
@@ -155,6 +224,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
             localElementDictionary.Add(XName.Get("ConstraintAttachment", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"), typeof(ConstraintAttachmentType));
             localElementDictionary.Add(XName.Get("DataKeySet", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"), typeof(DataKeySetType));
             localElementDictionary.Add(XName.Get("MetadataKeySet", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"), typeof(MetadataKeySetType));
+            localElementDictionary.Add(XName.Get("CubeRegion", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"), typeof(Common.CubeRegionType));
+            localElementDictionary.Add(XName.Get("MetadataTargetRegion", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"), typeof(Common.MetadataTargetRegionType));
         }
 
         ContentModelEntity IXMetaData.GetContentModel()

@@ -79,6 +79,10 @@ namespace SdmxMl.Tests
             Assert.Equal(("EXR", "PUBLISH"), (step.Input[0].ObjectReference.Ref.id, step.Transition[0].TargetStep.Ref.id));
             var constraint = s.Constraints.ContentConstraint.Single();
             Assert.Equal(("Allowed", "EXR"), (constraint.type, constraint.ConstraintAttachment.Dataflow[0].Ref.id));
+            Assert.Equal(new[] { (true, "FREQ", "A M"), (false, "FREQ", "D") },
+                constraint.CubeRegion.Select(r => (r.include, r.KeyValue.Single().id, string.Join(" ", r.KeyValue.Single().Value.Select(v => v.TypedValue)))));
+            var target = constraint.MetadataTargetRegion.Single();
+            Assert.Equal(("QUALITY", "FLOW_TARGET", "DATAFLOW", "EXR"), (target.report, target.metadataTarget, target.KeyValue[0].id, target.KeyValue[0].Value[0].TypedValue));
             var agreement = s.ProvisionAgreements.ProvisionAgreement.Single();
             Assert.Equal(("EXR", "BE2"), (agreement.StructureUsage.Ref.id, agreement.DataProvider.Ref.id));
         }
@@ -224,9 +228,14 @@ namespace SdmxMl.Tests
         }
 
         [Fact]
-        public void ChangedCodelist_SavedToPath_HasRenamedAddedAndNoRemovedCode()
+        public void ChangedCodelistAndConstraint_SavedToPath_HaveRenamedAddedAndNoRemovedItems()
         {
             var message = Msg.Structure.Load(DataFile);
+            var constraint = message.Content.Structures.Constraints.ContentConstraint[0];
+            constraint.CubeRegion.RemoveAt(0);
+            var region = new CubeRegionType { include = false };
+            region.KeyValue.Add(new CubeRegionKeyType { id = "FREQ", Value = new[] { new SimpleKeyValueType { TypedValue = "Q" } } });
+            constraint.CubeRegion.Add(region);
             var codes = message.Content.Structures.Codelists.Codelist[0].Item;
             codes[0].Content.Name[0].TypedValue = "Yearly";
             codes.Remove(codes.Single(c => c.Content.id == "M"));
@@ -241,6 +250,9 @@ namespace SdmxMl.Tests
                 Assert.Equal(new[] { "A", "D", "Q" }, reread.Select(c => c.Content.id));
                 Assert.Equal(new[] { "Yearly", "Daily", "Quarterly" }, reread.Select(c => c.Content.Name[0].TypedValue));
                 Assert.DoesNotContain(XElement.Parse(xml).Descendants(XName.Get("Code", S)), c => (string)c.Attribute("id") == "M");
+                var saved = XElement.Parse(xml).Descendants(XName.Get("ContentConstraint", S)).Single();
+                Assert.Equal(new[] { "Name", "ConstraintAttachment", "CubeRegion", "CubeRegion", "MetadataTargetRegion" }, Children(saved));
+                Assert.Equal(new[] { "D", "Q" }, saved.Elements(XName.Get("CubeRegion", S)).Select(r => r.Descendants(XName.Get("Value", Com)).Single().Value));
             }
             finally
             {
