@@ -1,5 +1,6 @@
 // Stand-in for the Xml.Schema.Linq runtime library: live IList views over the children of an
-// element. Reading, adding, inserting, removing and clearing act on the XML itself.
+// element. Reading, adding, inserting, removing and clearing act on the XML itself; assigning a
+// list leaves exactly its items.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -103,7 +104,7 @@ namespace Xml.Schema.Linq
         public static XTypedList<T> Initialize(XTypedElement container, ILinqToXsdTypeManager typeManager, IEnumerable<T> items, XName name)
         {
             var list = new XTypedList<T>(container, typeManager, name);
-            foreach (T item in items) list.Add(item);
+            XTypedServices.SetList(list, items);
             return list;
         }
 
@@ -112,7 +113,7 @@ namespace Xml.Schema.Linq
         protected override XElement ToElement(T item)
         {
             XElement element = XTypedServices.GetCloneIfRooted(item).Untyped;
-            element.Name = Names[0];
+            XTypedServices.Rename(element, Names[0]);
             return element;
         }
     }
@@ -131,7 +132,7 @@ namespace Xml.Schema.Linq
         public static XTypedSubstitutedList<T> Initialize(XTypedElement container, ILinqToXsdTypeManager typeManager, IEnumerable<T> items, params XName[] names)
         {
             var list = new XTypedSubstitutedList<T>(container, typeManager, names);
-            foreach (T item in items) list.Add(item);
+            XTypedServices.SetList(list, items);
             return list;
         }
 
@@ -140,7 +141,7 @@ namespace Xml.Schema.Linq
         protected override XElement ToElement(T item)
         {
             XElement element = XTypedServices.GetCloneIfRooted(item).Untyped;
-            if (!Names.Contains(element.Name)) element.Name = Names[0];
+            if (!Names.Contains(element.Name)) XTypedServices.Rename(element, Names[0]);
             return element;
         }
     }
@@ -159,7 +160,7 @@ namespace Xml.Schema.Linq
         public static XSimpleList<T> Initialize(XTypedElement container, XmlSchemaDatatype datatype, IEnumerable<T> items, XName name)
         {
             var list = new XSimpleList<T>(container, datatype, name);
-            foreach (T item in items) list.Add(item);
+            XTypedServices.SetList(list, items);
             return list;
         }
 

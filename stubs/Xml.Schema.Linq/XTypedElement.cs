@@ -85,7 +85,7 @@ namespace Xml.Schema.Linq
             XElement child = value.Untyped;
             if (child == old) return;
             if (child.Parent != null) child = XTypedServices.CloneXTypedElement(value).Untyped;
-            child.Name = name;
+            XTypedServices.Rename(child, name);
             if (old != null) old.ReplaceWith(child);
             else AddChild(child, null);
         }
@@ -198,6 +198,21 @@ namespace Xml.Schema.Linq
             position = 0;
             return false;
         }
+    }
+
+    /// <summary>
+    /// The typed object over an element that the schema binds to no generated class (an element
+    /// dictionary names XTypedElement itself): it keeps the element's own name.
+    /// </summary>
+    internal sealed class XUntypedElement : XTypedElement, IXMetaData
+    {
+        internal ILinqToXsdTypeManager Manager;
+
+        XName IXMetaData.SchemaName { get { return xElement.Name; } }
+
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
+
+        ILinqToXsdTypeManager IXMetaData.TypeManager { get { return Manager; } }
     }
 
     /// <summary>Marks an XElement with the typed objects over it, so each read gives the same one.</summary>

@@ -66,9 +66,7 @@ namespace Xml.Schema.Linq
             Type type = ResolveType(xe, typeManager, typeof(T));
             if (type == null)
                 throw new InvalidCastException("The element " + xe.Name + " can not be read as " + typeof(T).Name + ".");
-            T typed = (T)Activator.CreateInstance(type, true);
-            typed.Untyped = xe;
-            return typed;
+            return (T)Create(type, xe, typeManager);
         }
 
         /// <summary>The typed object that the type manager gives for the element, or null where it knows none.</summary>
@@ -79,7 +77,13 @@ namespace Xml.Schema.Linq
             if (known != null) return known;
             Type type = ResolveType(xe, typeManager, typeof(XTypedElement));
             if (type == null) return null;
+            return Create(type, xe, typeManager);
+        }
+
+        private static XTypedElement Create(Type type, XElement xe, ILinqToXsdTypeManager typeManager)
+        {
             XTypedElement typed = (XTypedElement)Activator.CreateInstance(type, true);
+            if (typed is XUntypedElement untyped) untyped.Manager = typeManager;
             typed.Untyped = xe;
             return typed;
         }
@@ -121,10 +125,11 @@ namespace Xml.Schema.Linq
 
         /// <summary>
         /// The type itself, or for an abstract type that the element does not name by xsi:type, the
-        /// registered concrete type nearest below it.
+        /// registered concrete type nearest below it; XTypedElement itself binds no class.
         /// </summary>
         private static Type Concrete(Type type, ILinqToXsdTypeManager typeManager)
         {
+            if (type == typeof(XTypedElement)) return typeof(XUntypedElement);
             if (!type.IsAbstract) return type;
             return typeManager.GlobalTypeDictionary.Values.Concat(typeManager.GlobalElementDictionary.Values)
                 .Where(t => !t.IsAbstract && type.IsAssignableFrom(t))
@@ -139,12 +144,26 @@ namespace Xml.Schema.Linq
             return depth;
         }
 
-        /// <summary>A deep copy of the same class, over a copy of the element.</summary>
+        /// <summary>
+        /// A deep copy of the same class, over a copy of the element that declares on itself the
+        /// namespaces in scope where the source stood, so its QName values still resolve elsewhere.
+        /// </summary>
         public static T CloneXTypedElement<T>(T source) where T : XTypedElement
         {
-            T copy = (T)Activator.CreateInstance(source.GetType(), true);
-            copy.Untyped = new XElement(source.Untyped);
-            return copy;
+            XElement element = new XElement(source.Untyped);
+            for (XElement e = source.Untyped.Parent; e != null; e = e.Parent)
+                foreach (XAttribute a in e.Attributes().Where(a => a.IsNamespaceDeclaration))
+                    if (element.Attribute(a.Name) == null && (a.Name.Namespace != XNamespace.None || a.Value == element.Name.NamespaceName))
+                        element.Add(new XAttribute(a));
+            return (T)Create(source.GetType(), element, ((IXMetaData)source).TypeManager);
+        }
+
+        /// <summary>Renames the element, dropping a default namespace declaration that the new name can not stand under.</summary>
+        internal static void Rename(XElement element, XName name)
+        {
+            XAttribute own = element.Attribute("xmlns");
+            if (own != null && own.Value != name.NamespaceName) own.Remove();
+            element.Name = name;
         }
 
         /// <summary>The content itself, or a copy of it where it already stands in a tree.</summary>
@@ -204,7 +223,22 @@ namespace Xml.Schema.Linq
             return (T)Convert.ChangeType(value, target, CultureInfo.InvariantCulture);
         }
 
+        /// <summary>The text of the value; one that is not of the datatype throws, naming the value.</summary>
         internal static string ToText(object value, XmlSchemaDatatype datatype)
+        {
+            string text = Format(value, datatype);
+            try
+            {
+                datatype.ParseValue(text, new NameTable(), null);
+            }
+            catch (Exception e) when (e is XmlSchemaException || e is FormatException || e is OverflowException)
+            {
+                throw new LinqToXsdException("The value '" + text + "' is not a valid " + datatype.TypeCode + ".");
+            }
+            return text;
+        }
+
+        private static string Format(object value, XmlSchemaDatatype datatype)
         {
             if (value is string s) return s;
             if (value is bool b) return b ? "true" : "false";

@@ -175,6 +175,19 @@ public class MetadataMessageTests
     }
 
     [Fact]
+    public void AttributeSetBoundToNoClassIsReadOverItsOwnElementAndName()
+    {
+        StructureSpecificMetadata message = StructureSpecificMetadata.Load(DataFile("metadata-structurespecific.xml"));
+        SS.ReportType report = message.Content.MetadataSet[0].Report[0];
+        XTypedElement attributeSet = report.AttributeSet;
+        Assert.Same(report.Untyped.Element("AttributeSet"), attributeSet.Untyped);
+        Assert.Equal(XName.Get("AttributeSet"), ((IXMetaData)attributeSet).SchemaName);
+        XElement copy = attributeSet.Clone().Untyped;
+        Assert.Equal(XName.Get("AttributeSet"), copy.Name);
+        Assert.Equal("CONTACT", (string)copy.Element("ReportedAttribute").Attribute("id"));
+    }
+
+    [Fact]
     public void ReportPeriodsAndReportingDatesAreCheckedAgainstTheirTimePeriodTypes()
     {
         var value = new Generic.ReferenceValueType();

@@ -168,6 +168,24 @@ public class RegistryMessageTests
     }
 
     [Fact]
+    public void LoadedSubscription_SavedInAnotherMessage_KeepsThePrefixOfItsXsiType()
+    {
+        var sub = Msg.SubmitSubscriptionsRequest.Load(DataPath("registry-subscriptions.xml")).Content.SubmitSubscriptionsRequest.SubscriptionRequest.Single().Subscription;
+        var body = new Reg.QuerySubscriptionResponseType { StatusMessage = Status("Success") };
+        body.Subscription.Add(sub);
+        var response = new Msg.QuerySubscriptionResponse();
+        response.Content.Header = Header("RESP_006");
+        response.Content.QuerySubscriptionResponse = body;
+
+        var saved = System.Xml.Linq.XElement.Parse(Saved(response.Save));
+        var reference = saved.Descendants("Ref").Single();
+        Assert.Equal("com:OrganisationRefType", (string)reference.Attribute(System.Xml.Linq.XName.Get("type", "http://www.w3.org/2001/XMLSchema-instance")));
+        Assert.Equal("http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common", reference.GetNamespaceOfPrefix("com")?.NamespaceName);
+        var back = Msg.QuerySubscriptionResponse.Parse(saved.ToString()).Content.QuerySubscriptionResponse.Subscription.Single();
+        Assert.IsType<Com.OrganisationRefType>(back.Organisation.Ref);
+    }
+
+    [Fact]
     public void QuerySubscription_RequestAndResponseRoundTrip()
     {
         var request = new Msg.QuerySubscriptionRequest();

@@ -36,6 +36,21 @@ namespace SdmxMl.Tests
         }
 
         [Fact]
+        public void DatatypeSetters_RefuseTextOutsideTheirDatatype()
+        {
+            var text = new Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common.TextType { lang = "en-GB", TypedValue = "Area" };
+            AssertRefused(text, () => text.lang = "english (uk)");
+            Assert.Contains("english (uk)", Assert.Throws<LinqToXsdException>(() => text.lang = "english (uk)").Message);
+
+            var request = new SubscriptionRequestType { action = "Append" };
+            AssertRefused(request, () => request.action = "two words");
+
+            var attribute = new MetadataAttributeType { minOccurs = 0 };
+            AssertRefused(attribute, () => attribute.minOccurs = -1);
+            Assert.Equal(0, attribute.minOccurs);
+        }
+
+        [Fact]
         public void Pattern_AcceptsMatchingValue_RefusesOthers()
         {
             var subscription = new SubscriptionType();

@@ -228,6 +228,23 @@ namespace SdmxMl.Tests
         }
 
         [Fact]
+        public void AssignedLists_OfALoadedMessage_HoldExactlyTheGivenItems()
+        {
+            var message = Msg.Structure.Load(DataFile).Content;
+            message.Header.Receiver = new[] { new Msg.PartyType { id = "IMF" } };
+            var codelist = message.Structures.Codelists.Codelist[0];
+            var names = codelist.Untyped.Elements(XName.Get("Name", Com)).Select(n => (Name)n).Reverse().ToList();
+            var langs = names.Select(n => n.lang).ToArray();
+            codelist.Name = names;
+            var code = codelist.Item[0].Content;
+            code.Name = new[] { En("Yearly") };
+
+            Assert.Equal(new[] { "IMF" }, message.Header.Receiver.Select(r => r.id));
+            Assert.Equal(langs, codelist.Name.Select(n => n.lang));
+            Assert.Equal(new[] { "Yearly" }, code.Name.Select(n => n.TypedValue));
+        }
+
+        [Fact]
         public void ChangedCodelistAndConstraint_SavedToPath_HaveRenamedAddedAndNoRemovedItems()
         {
             var message = Msg.Structure.Load(DataFile);
