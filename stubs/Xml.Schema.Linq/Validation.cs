@@ -65,7 +65,7 @@ namespace Xml.Schema.Linq
         /// <summary>The text to write for the value; a value that does not fit throws, naming the property.</summary>
         internal string Check(object value, string propertyName)
         {
-            string text = value as string ?? XTypedServices.ToText(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.AnyAtomicType).Datatype);
+            string text = XTypedServices.Format(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.AnyAtomicType).Datatype);
             string normalized, violation;
             if (TryParse(text, out normalized, out violation) == null)
                 throw new LinqToXsdException("The value '" + value + "' is not valid for " + propertyName + ": " + violation + ".");

@@ -238,7 +238,8 @@ namespace Xml.Schema.Linq
             return text;
         }
 
-        private static string Format(object value, XmlSchemaDatatype datatype)
+        /// <summary>The text of the value, unchecked.</summary>
+        internal static string Format(object value, XmlSchemaDatatype datatype)
         {
             if (value is string s) return s;
             if (value is bool b) return b ? "true" : "false";
