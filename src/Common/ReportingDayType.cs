@@ -19,7 +19,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition = new Xml.Schema.Linq.AtomicSimpleTypeValidator(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String), new Xml.Schema.Linq.RestrictionFacets(Xml.Schema.Linq.RestrictionFlags.Pattern, null, 0, 0, null, null, 0, null, null, 0, new string[] {
-                            ".{5}D(0[0-9][1-9]|[1-2][0-9][0-9]|3[0-5][0-9]|36[0-6]).*",
+                            ".{5}D(0[0-9][1-9]|0[1-9]0|[1-2][0-9][0-9]|3[0-5][0-9]|36[0-6]).*",
                             ".+Z",
                             ".{5}.*(\\+|\\-)(14:00|((0[0-9]|1[0-3]):[0-5][0-9]))",
                             ".{5}[^\\+\\-Z]+",
