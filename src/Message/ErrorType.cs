@@ -102,8 +102,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Anonymous origin, matching the rest of these types.
-                return Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                // Fragment origin, as this is a named schema type.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
