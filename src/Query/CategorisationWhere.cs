@@ -158,7 +158,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query {
         private void SetInnerType(CategorisationWhereType ContentField) {
             this.ContentField = ((CategorisationWhereType)(global::Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField)));
             global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
