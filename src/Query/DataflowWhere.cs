@@ -73,7 +73,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.XSD;
+                return SchemaOrigin.Element;
             }
         }
         
@@ -105,13 +105,13 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query {
         
         /// <summary>
         /// Rooted content is cloned to avoid detaching it from its current parent. Because the
-        /// parameter shadows the field, the substitution call gets the argument, not the stored
-        /// value.
+        /// parameter shadows the field, the substitution call names the field explicitly so it
+        /// gets the stored value, not the argument.
         /// </summary>
         private void SetInnerType(DataflowWhereType ContentField) {
             this.ContentField = ((DataflowWhereType)(XTypedServices.GetCloneIfRooted(ContentField)));
             XTypedServices.SetName(this, this.ContentField);
-            this.SetSubstitutionMember(ContentField);
+            this.SetSubstitutionMember(this.ContentField);
         }
 
         ContentModelEntity IXMetaData.GetContentModel() {
