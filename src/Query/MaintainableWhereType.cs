@@ -87,7 +87,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
