@@ -186,7 +186,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
             // moved. The element is then renamed to this element's schema name.
             this.ContentField = ((MetadataAttributeWhereType)(Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField)));
             Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
-            this.SetSubstitutionMember(ContentField);
+            this.SetSubstitutionMember(this.ContentField);
         }
         
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
