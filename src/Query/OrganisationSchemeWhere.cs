@@ -170,7 +170,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
             // this class's schema name before registering it as a substitution member.
             this.ContentField = ((OrganisationSchemeWhereType)(Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField)));
             Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
-            this.SetSubstitutionMember(ContentField);
+            this.SetSubstitutionMember(this.ContentField);
         }
         
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
