@@ -47,7 +47,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query {
         /// </summary>
         public object @operator {
             get {
-                return XTypedServices.ParseUnionValue(Attribute(XName.Get("operator", "")), Common.TimeOperatorType.TypeDefinition);
+                return XTypedServices.ParseUnionValue(Attribute(XName.Get("operator", "")), operatorDefaultValue, Common.TimeOperatorType.TypeDefinition);
             }
             set {
                 this.SetUnionAttribute(value, "@operator", this, XName.Get("operator", ""), Common.TimeOperatorType.TypeDefinition);
@@ -77,7 +77,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.XsdValidated;
+                return SchemaOrigin.Fragment;
             }
         }
         

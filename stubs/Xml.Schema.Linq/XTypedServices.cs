@@ -213,6 +213,11 @@ namespace Xml.Schema.Linq
             return attribute == null ? null : validator.ParseUnion(attribute.Value);
         }
 
+        public static object ParseUnionValue(XAttribute attribute, object defaultValue, SimpleTypeValidator validator)
+        {
+            return attribute == null ? defaultValue : validator.ParseUnion(attribute.Value);
+        }
+
         internal static T FromText<T>(string text, XmlSchemaDatatype datatype, XElement scope)
         {
             Type target = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
