@@ -57,7 +57,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Registry {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Sdmx;
+                return SchemaOrigin.Fragment;
             }
         }
         
