@@ -265,7 +265,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Registry
         {
             get
             {
-                return SchemaOrigin.Sdmx;
+                return SchemaOrigin.Fragment;
             }
         }
         
