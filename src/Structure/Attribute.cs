@@ -154,7 +154,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
         void SetInnerType(AttributeType ContentField) {
             this.ContentField = ((AttributeType)(XTypedServices.GetCloneIfRooted(ContentField)));
             XTypedServices.SetName(this, this.ContentField);
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {
