@@ -125,9 +125,9 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
             // Content already attached to a tree is cloned before it is stored.
             this.ContentField = ((AttributeListType)(XTypedServices.GetCloneIfRooted(ContentField)));
             XTypedServices.SetName(this, this.ContentField);
-            // Passes the argument rather than the stored clone, so base and this.ContentField
-            // differ when cloning happened.
-            base.SetSubstitutionMember(ContentField);
+            // Passes the stored content, so base and this.ContentField
+            // share the same tree.
+            base.SetSubstitutionMember(this.ContentField);
         }
 
         ContentModelEntity IXMetaData.GetContentModel() {
