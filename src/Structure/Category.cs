@@ -101,9 +101,9 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
             // If the argument is already rooted, the stored content is a clone of it.
             this.ContentField = ((CategoryType)(XTypedServices.GetCloneIfRooted(ContentField)));
             XTypedServices.SetName(this, this.ContentField);
-            // Passes the original argument rather than the stored clone, so when cloning happened
-            // the base holds a different object from this.ContentField.
-            base.SetSubstitutionMember(ContentField);
+            // Passes the stored content, so the base holds the same object as
+            // this.ContentField.
+            base.SetSubstitutionMember(this.ContentField);
         }
 
         ContentModelEntity IXMetaData.GetContentModel() {
