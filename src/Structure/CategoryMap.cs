@@ -67,7 +67,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		@System.Xml.Linq.XName IXMetaData.SchemaName { get { return @System.Xml.Linq.XName.Get("CategoryMap", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"); } }
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		@Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin { get { return @Xml.Schema.Linq.SchemaOrigin.Source; } }
+		@Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin { get { return @Xml.Schema.Linq.SchemaOrigin.Element; } }
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		@ILinqToXsdTypeManager IXMetaData.TypeManager { get { return Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance; } }
@@ -115,12 +115,12 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
 		///</summary>
 		private void SetInnerType(Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.CategoryMapType ContentField)
 		{
-			// Content already in a tree is cloned; the base is still handed the argument as
-			// passed.
+			// Content already in a tree is cloned; the base is handed the same stored
+			// content.
 			this.ContentField = XTypedServices.GetCloneIfRooted(ContentField);
 			XTypedServices.SetName(this, this.ContentField);
 			// Without this the inherited forwarders read a null base content.
-			base.SetSubstitutionMember(ContentField);
+			base.SetSubstitutionMember(this.ContentField);
 		}
 		#region Generated ContextContainer Members
 		ContentModelEntity IXMetaData.GetContentModel()
