@@ -99,9 +99,9 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
             // Rooted content is cloned before it is stored.
             this.ContentField = ((CodeType)(XTypedServices.GetCloneIfRooted(ContentField)));
             XTypedServices.SetName(this, this.ContentField);
-            // This receives the unsaved argument, not the clone, so base and derived content can
-            // differ when the input was rooted.
-            base.SetSubstitutionMember(ContentField);
+            // This receives the stored content, so base and derived content stay the same
+            // when the input was rooted.
+            base.SetSubstitutionMember(this.ContentField);
         }
 
         ContentModelEntity IXMetaData.GetContentModel() {
