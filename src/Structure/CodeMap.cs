@@ -67,7 +67,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		@System.Xml.Linq.XName IXMetaData.SchemaName { get { return @System.Xml.Linq.XName.Get("CodeMap", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"); } }
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		@Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin { get { return @Xml.Schema.Linq.SchemaOrigin.Source; } }
+		@Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin { get { return @Xml.Schema.Linq.SchemaOrigin.Element; } }
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		@ILinqToXsdTypeManager IXMetaData.TypeManager { get { return Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance; } }
@@ -115,11 +115,11 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
 		///</summary>
 		private void SetInnerType(Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.CodeMapType ContentField)
 		{
-			// Rooted content is cloned; the base receives the uncloned argument.
+			// Rooted content is cloned; the base receives the same content as this wrapper.
 			this.ContentField = XTypedServices.GetCloneIfRooted(ContentField);
 			XTypedServices.SetName(this, this.ContentField);
 			// The base content must be set or inherited Source and Target throw.
-			base.SetSubstitutionMember(ContentField);
+			base.SetSubstitutionMember(this.ContentField);
 		}
 		#region Generated ContextContainer Members
 		ContentModelEntity IXMetaData.GetContentModel()
