@@ -123,9 +123,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
             // If the given content already belongs to a tree, a clone is stored instead.
             this.ContentField = ((ConceptType)(XTypedServices.GetCloneIfRooted(ContentField)));
             XTypedServices.SetName(this, this.ContentField);
-            // The base receives the original argument, which differs from this.ContentField when a
-            // clone was made above.
-            base.SetSubstitutionMember(ContentField);
+            // The base receives this.ContentField, which is the clone when one was made above.
+            base.SetSubstitutionMember(this.ContentField);
         }
 
         ContentModelEntity IXMetaData.GetContentModel() {
