@@ -115,11 +115,11 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
 		///</summary>
 		private void SetInnerType(Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.ConceptMapType ContentField)
 		{
-			// Rooted content is cloned; the base is still given the original argument.
+			// Rooted content is cloned; the base is given the same content as this map.
 			this.ContentField = XTypedServices.GetCloneIfRooted(ContentField);
 			XTypedServices.SetName(this, this.ContentField);
 			// Sets the base content so inherited Source and Target do not see null.
-			base.SetSubstitutionMember(ContentField);
+			base.SetSubstitutionMember(this.ContentField);
 		}
 		#region Generated ContextContainer Members
 		ContentModelEntity IXMetaData.GetContentModel()
