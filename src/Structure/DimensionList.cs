@@ -150,7 +150,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
         void SetInnerType(DimensionListType ContentField) {
             this.ContentField = ((DimensionListType)(XTypedServices.GetCloneIfRooted(ContentField)));
             XTypedServices.SetName(this, this.ContentField);
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {
