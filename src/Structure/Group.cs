@@ -141,8 +141,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
 			// out of its current parent.
 			this.ContentField = (GroupType)XTypedServices.GetCloneIfRooted(ContentField);
 			XTypedServices.SetName(this, this.ContentField);
-			// Passes the caller's argument, not the possibly cloned field.
-			SetSubstitutionMember(ContentField);
+			// Passes the possibly cloned field, not the caller's argument.
+			SetSubstitutionMember(this.ContentField);
 		}
 		ContentModelEntity IXMetaData.GetContentModel()
 		{
