@@ -129,8 +129,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
 			// intact.
 			this.ContentField = (GroupDimensionType)XTypedServices.GetCloneIfRooted(ContentField);
 			XTypedServices.SetName(this, this.ContentField);
-			// Uses the parameter, which may differ from the stored field when a clone was made.
-			SetSubstitutionMember(ContentField);
+			// Uses the stored field, which may differ from the parameter when a clone was made.
+			SetSubstitutionMember(this.ContentField);
 		}
 		ContentModelEntity IXMetaData.GetContentModel()
 		{
