@@ -139,8 +139,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
 			// If the content is already part of a tree it is cloned, leaving that tree unchanged.
 			this.ContentField = (MetadataStructureComponentsType)XTypedServices.GetCloneIfRooted(ContentField);
 			XTypedServices.SetName(this, this.ContentField);
-			// Takes the argument, which differs from the field whenever a clone was made.
-			SetSubstitutionMember(ContentField);
+			// Takes the stored field, which is the clone whenever a clone was made.
+			SetSubstitutionMember(this.ContentField);
 		}
 		ContentModelEntity IXMetaData.GetContentModel()
 		{
