@@ -174,8 +174,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
 			// it.
 			this.ContentField = (MetadataTargetType)XTypedServices.GetCloneIfRooted(ContentField);
 			XTypedServices.SetName(this, this.ContentField);
-			// Uses the caller's argument, not the stored and possibly cloned content.
-			SetSubstitutionMember(ContentField);
+			// Uses the stored and possibly cloned content, not the caller's argument.
+			SetSubstitutionMember(this.ContentField);
 		}
 		ContentModelEntity IXMetaData.GetContentModel()
 		{
