@@ -54,8 +54,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
         {
             get
             {
-                // Reported as local because the type belongs to the structure schema namespace.
-                return Xml.Schema.Linq.SchemaOrigin.Local;
+                // Reported as a fragment because this is a named schema type.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
