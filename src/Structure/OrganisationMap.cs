@@ -116,13 +116,12 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
 		///</summary>
 		private void SetInnerType(Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure.OrganisationMapType ContentField)
 		{
-			// Rooted content is cloned, but the base is given the original argument, so the two
-			// may differ.
+			// Rooted content is cloned, and the base is given the same content as this class.
 			this.ContentField = XTypedServices.GetCloneIfRooted(ContentField);
 			XTypedServices.SetName(this, this.ContentField);
 			// Gives the base its content so the inherited Source and Target forwarders do not hit
 			// null.
-			base.SetSubstitutionMember(ContentField);
+			base.SetSubstitutionMember(this.ContentField);
 		}
 		#region Generated ContextContainer Members
 		ContentModelEntity IXMetaData.GetContentModel()
