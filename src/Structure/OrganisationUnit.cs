@@ -105,7 +105,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
         private void SetInnerType(OrganisationUnitType ContentField) {
             this.ContentField = ((OrganisationUnitType)(global::Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField)));
             global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
