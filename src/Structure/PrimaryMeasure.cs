@@ -114,8 +114,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
 			// Rooted content is cloned so wrapping does not pull it out of its existing document.
 			this.ContentField = (PrimaryMeasureType)XTypedServices.GetCloneIfRooted(ContentField);
 			XTypedServices.SetName(this, this.ContentField);
-			// Note this is the incoming argument, not the possibly cloned field.
-			SetSubstitutionMember(ContentField);
+			// Note this is the possibly cloned field, not the incoming argument.
+			SetSubstitutionMember(this.ContentField);
 		}
 		ContentModelEntity IXMetaData.GetContentModel()
 		{
