@@ -24,9 +24,9 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Origin is passed as a raw enum value and must match the origin reported by the
+                // Origin must match the origin reported by the
                 // other classes of this schema set.
-                return (Xml.Schema.Linq.SchemaOrigin)3;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
