@@ -159,9 +159,9 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
 			// in may not be the one stored.
 			this.ContentField = XTypedServices.GetCloneIfRooted(ContentField);
 			XTypedServices.SetName(this, this.ContentField);
-			// The base receives the caller's object, not the possible clone held in
-			// this.ContentField, so the two fields can point at different objects.
-			base.SetSubstitutionMember(ContentField);
+			// The base receives the object held in this.ContentField, so both refer to the
+			// same object.
+			base.SetSubstitutionMember(this.ContentField);
 		}
 		#region Generated ContextContainer Members
 		ContentModelEntity IXMetaData.GetContentModel()
