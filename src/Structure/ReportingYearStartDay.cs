@@ -118,7 +118,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
         void SetInnerType(ReportingYearStartDayType ContentField) {
             this.ContentField = ((ReportingYearStartDayType)(XTypedServices.GetCloneIfRooted(ContentField)));
             XTypedServices.SetName(this, this.ContentField);
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {
