@@ -117,7 +117,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
         void SetInnerType(TimeDimensionType ContentField) {
             this.ContentField = ((TimeDimensionType)(XTypedServices.GetCloneIfRooted(ContentField)));
             XTypedServices.SetName(this, this.ContentField);
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {
