@@ -107,7 +107,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query {
         private void SetInnerType(CategorySchemeWhereType ContentField) {
             this.ContentField = ((CategorySchemeWhereType)(global::Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField)));
             global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {

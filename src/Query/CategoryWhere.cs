@@ -106,7 +106,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query {
         private void SetInnerType(CategoryWhereType ContentField) {
             this.ContentField = ((CategoryWhereType)(global::Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField)));
             global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {

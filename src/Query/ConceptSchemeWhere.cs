@@ -111,12 +111,12 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query {
         /// <summary>
         /// A content object already rooted in another tree is cloned first, so attaching it here
         /// never moves it out of its old parent. The parameter shadows the field, so the final call
-        /// receives the argument, not the possibly cloned copy.
+        /// names the field to receive the possibly cloned copy.
         /// </summary>
         private void SetInnerType(ConceptSchemeWhereType ContentField) {
             this.ContentField = ((ConceptSchemeWhereType)(XTypedServices.GetCloneIfRooted(ContentField)));
             XTypedServices.SetName(this, this.ContentField);
-            this.SetSubstitutionMember(ContentField);
+            this.SetSubstitutionMember(this.ContentField);
         }
 
         ContentModelEntity IXMetaData.GetContentModel() {

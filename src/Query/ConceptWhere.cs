@@ -119,12 +119,12 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query {
         
         /// <summary>
         /// Rooted content is cloned before use, keeping the caller's tree intact. The substitution
-        /// call is given the parameter, which shadows the field, not the stored copy.
+        /// call is given the stored copy, named past the parameter that shadows the field.
         /// </summary>
         private void SetInnerType(ConceptWhereType ContentField) {
             this.ContentField = ((ConceptWhereType)(XTypedServices.GetCloneIfRooted(ContentField)));
             XTypedServices.SetName(this, this.ContentField);
-            this.SetSubstitutionMember(ContentField);
+            this.SetSubstitutionMember(this.ContentField);
         }
 
         ContentModelEntity IXMetaData.GetContentModel() {

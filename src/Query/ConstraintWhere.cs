@@ -129,12 +129,12 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query {
         
         /// <summary>
         /// Content already owned by another tree is cloned rather than reparented. The parameter
-        /// shadows the field, so the substitution call receives the argument itself.
+        /// shadows the field, so the substitution call names the field.
         /// </summary>
         private void SetInnerType(ConstraintWhereType ContentField) {
             this.ContentField = ((ConstraintWhereType)(XTypedServices.GetCloneIfRooted(ContentField)));
             XTypedServices.SetName(this, this.ContentField);
-            this.SetSubstitutionMember(ContentField);
+            this.SetSubstitutionMember(this.ContentField);
         }
 
         ContentModelEntity IXMetaData.GetContentModel() {

@@ -164,12 +164,12 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query {
         
         /// <summary>
         /// Content rooted elsewhere is cloned before use. The parameter shadows the field, so the
-        /// substitution call receives the argument.
+        /// substitution call names the field.
         /// </summary>
         private void SetInnerType(DataStructureWhereType ContentField) {
             this.ContentField = ((DataStructureWhereType)(XTypedServices.GetCloneIfRooted(ContentField)));
             XTypedServices.SetName(this, this.ContentField);
-            this.SetSubstitutionMember(ContentField);
+            this.SetSubstitutionMember(this.ContentField);
         }
 
         ContentModelEntity IXMetaData.GetContentModel() {

@@ -125,7 +125,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query {
             // Naming must follow the clone, otherwise the element name would be applied to content
             // this wrapper does not own.
             XTypedServices.SetName(this, this.ContentField);
-            this.SetSubstitutionMember(ContentField);
+            this.SetSubstitutionMember(this.ContentField);
         }
 
         ContentModelEntity IXMetaData.GetContentModel() {

@@ -119,12 +119,12 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query {
         
         /// <summary>
         /// Rooted content is cloned rather than moved out of its parent. The parameter shadows the
-        /// field, so the substitution call gets the argument itself.
+        /// field, so the substitution call names the field.
         /// </summary>
         private void SetInnerType(GroupWhereType ContentField) {
             this.ContentField = ((GroupWhereType)(XTypedServices.GetCloneIfRooted(ContentField)));
             XTypedServices.SetName(this, this.ContentField);
-            this.SetSubstitutionMember(ContentField);
+            this.SetSubstitutionMember(this.ContentField);
         }
 
         ContentModelEntity IXMetaData.GetContentModel() {

@@ -166,7 +166,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
             // the substitution member.
             this.ContentField = ((OrganisationWhereType)(Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField)));
             Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
-            this.SetSubstitutionMember(ContentField);
+            this.SetSubstitutionMember(this.ContentField);
         }
         
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()

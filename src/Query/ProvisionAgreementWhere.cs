@@ -197,7 +197,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
             // class's schema name, and registers the substitution member.
             this.ContentField = ((ProvisionAgreementWhereType)(Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField)));
             Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
-            this.SetSubstitutionMember(ContentField);
+            this.SetSubstitutionMember(this.ContentField);
         }
         
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()

@@ -128,7 +128,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
 		{
 			this.ContentField = (ReportingCategoryWhereType) XTypedServices.GetCloneIfRooted(ContentField);
 			XTypedServices.SetName(this, this.ContentField);
-			SetSubstitutionMember(ContentField);
+			SetSubstitutionMember(this.ContentField);
 		}
 
 		ContentModelEntity IXMetaData.GetContentModel()

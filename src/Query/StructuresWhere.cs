@@ -109,7 +109,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
 		{
 			this.ContentField = (StructuresWhereType) XTypedServices.GetCloneIfRooted(ContentField);
 			XTypedServices.SetName(this, this.ContentField);
-			SetSubstitutionMember(ContentField);
+			SetSubstitutionMember(this.ContentField);
 		}
 
 		ContentModelEntity IXMetaData.GetContentModel()

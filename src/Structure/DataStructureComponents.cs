@@ -139,8 +139,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
             // Rooted content is cloned so this wrapper does not share nodes with another tree.
             this.ContentField = ((DataStructureComponentsType)(XTypedServices.GetCloneIfRooted(ContentField)));
             XTypedServices.SetName(this, this.ContentField);
-            // Gets the original argument, not the clone stored above, so the two can differ.
-            base.SetSubstitutionMember(ContentField);
+            // Gets the stored content, the clone when one was made above.
+            base.SetSubstitutionMember(this.ContentField);
         }
 
         ContentModelEntity IXMetaData.GetContentModel() {

@@ -117,7 +117,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
         void SetInnerType(MeasureDimensionType ContentField) {
             this.ContentField = ((MeasureDimensionType)(XTypedServices.GetCloneIfRooted(ContentField)));
             XTypedServices.SetName(this, this.ContentField);
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {

@@ -114,8 +114,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
 			// Content that already has a parent is cloned, so the source tree keeps its node.
 			this.ContentField = (MeasureListType)XTypedServices.GetCloneIfRooted(ContentField);
 			XTypedServices.SetName(this, this.ContentField);
-			// Receives the argument as passed, not the clone held in the field.
-			SetSubstitutionMember(ContentField);
+			// Receives the clone held in the field, not the argument as passed.
+			SetSubstitutionMember(this.ContentField);
 		}
 		ContentModelEntity IXMetaData.GetContentModel()
 		{

@@ -177,10 +177,9 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
             // Runs after the field is assigned, so the element name is set on the content this
             // wrapper actually keeps rather than on a discarded original.
             this.ContentField = ((KeyDescriptorValuesTargetType)(XTypedServices.GetCloneIfRooted(ContentField)));
-            // The substitution member is registered from the argument as passed in, not from the
-            // stored field.
+            // The substitution member is registered from the stored field.
             XTypedServices.SetName(this, this.ContentField);
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {
@@ -333,7 +332,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
             this.ContentField = ((DataSetTargetType)(XTypedServices.GetCloneIfRooted(ContentField)));
             // Runs after the field is assigned, so the name lands on the stored content.
             XTypedServices.SetName(this, this.ContentField);
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {
@@ -482,7 +481,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
             this.ContentField = ((ConstraintContentTargetType)(XTypedServices.GetCloneIfRooted(ContentField)));
             // Runs after the field is assigned, so the name lands on the stored content.
             XTypedServices.SetName(this, this.ContentField);
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {
@@ -631,7 +630,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
             this.ContentField = ((ReportPeriodTargetType)(XTypedServices.GetCloneIfRooted(ContentField)));
             // Runs after the field is assigned, so the name lands on the stored content.
             XTypedServices.SetName(this, this.ContentField);
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {
@@ -794,7 +793,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
             this.ContentField = ((IdentifiableObjectTargetType)(XTypedServices.GetCloneIfRooted(ContentField)));
             // Runs after the field is assigned, so the name lands on the stored content.
             XTypedServices.SetName(this, this.ContentField);
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {
@@ -961,7 +960,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
             this.ContentField = ((ReportStructureType)(XTypedServices.GetCloneIfRooted(ContentField)));
             // Runs after the field is assigned, so the name lands on the stored content.
             XTypedServices.SetName(this, this.ContentField);
-            base.SetSubstitutionMember(ContentField);
+            base.SetSubstitutionMember(this.ContentField);
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {
