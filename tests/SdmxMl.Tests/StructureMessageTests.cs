@@ -245,6 +245,21 @@ namespace SdmxMl.Tests
         }
 
         [Fact]
+        public void Wrappers_OfContentInALoadedMessage_EditTheirOwnCopyThroughInheritedMembers()
+        {
+            var components = Msg.Structure.Load(DataFile).Content.Structures.DataStructures.DataStructure[0].DataStructureComponents.Content;
+            var dimension = new Str.Dimension(components.DimensionList.Dimension.Single().Content);
+            var measures = new MeasureList(components.MeasureList.Content);
+            dimension.ConceptIdentity = ConceptRef("CURRENCY");
+            measures.Component.Clear();
+
+            Assert.Equal("CURRENCY", dimension.Content.ConceptIdentity.Ref.id);
+            Assert.Equal("FREQ", components.DimensionList.Dimension.Single().Content.ConceptIdentity.Ref.id);
+            Assert.Empty(measures.Untyped.Elements());
+            Assert.Single(components.MeasureList.Component);
+        }
+
+        [Fact]
         public void ChangedCodelistAndConstraint_SavedToPath_HaveRenamedAddedAndNoRemovedItems()
         {
             var message = Msg.Structure.Load(DataFile);
