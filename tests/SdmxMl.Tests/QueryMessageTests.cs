@@ -82,6 +82,8 @@ namespace SdmxMl.Tests
             where.DimensionValue.Add(new Qry.DimensionValueType { ID = "FREQ", Value = new Qry.Value { TypedValue = "A" } });
             where.Dataflow.Add(new DataflowReferenceType { Ref = new DataflowRefType { agencyID = "ECB", id = "EXR", version = "1.0" } });
             where.DataSetID.Add(new Qry.QueryIDType { TypedValue = "EXR" });
+            where.TimeDimensionValue.Add(new Qry.TimeDimensionValueType { ID = "TIME_PERIOD" });
+            where.TimeDimensionValue[0].TimeValue.Add(new Qry.TimeValue { TypedValue = "2020" });
             var query = new Qry.DataQueryType { Query = where };
             query.ReturnDetails = new Qry.DataReturnDetailsType { detail = "Full", LastNObservations = 1 };
             var message = new GenericDataQuery();
@@ -92,12 +94,13 @@ namespace SdmxMl.Tests
             Assert.Equal(new[] { "Header", "Query" }, saved.Elements().Select(e => e.Name.LocalName));
             XElement body = saved.Elements().Last();
             Assert.Equal(new[] { "ReturnDetails", "DataWhere" }, body.Elements().Select(e => e.Name.LocalName));
-            Assert.Equal(new[] { "DataSetID", "Dataflow", "DimensionValue", "Or" }, body.Element(Q + "DataWhere").Elements().Select(e => e.Name.LocalName));
+            Assert.Equal(new[] { "DataSetID", "Dataflow", "DimensionValue", "TimeDimensionValue", "Or" }, body.Element(Q + "DataWhere").Elements().Select(e => e.Name.LocalName));
 
             var read = GenericDataQuery.Parse(saved.ToString());
             Assert.Equal("B1", read.Content.Header.ID);
             Assert.Equal(1, read.Content.BaseDataQueryType.ReturnDetails.LastNObservations);
             Assert.Equal("A", read.Content.BaseDataQueryType.Query.DimensionValue[0].Value.TypedValue);
+            Assert.Equal("equal", read.Content.BaseDataQueryType.Query.TimeDimensionValue[0].TimeValue[0].@operator);
         }
 
         [Fact]
