@@ -34,7 +34,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 			{
 				get
 				{
-					return global::Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
+					return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -121,7 +121,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 			{
 				get
 				{
-					return global::Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
+					return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -184,7 +184,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 			{
 				get
 				{
-					return global::Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
+					return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -236,7 +236,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 			{
 				get
 				{
-					return global::Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
+					return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -288,7 +288,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 			{
 				get
 				{
-					return global::Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
+					return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -473,7 +473,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 			{
 				get
 				{
-					return global::Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
+					return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -547,7 +547,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 			{
 				get
 				{
-					return global::Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
+					return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -653,7 +653,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 			{
 				get
 				{
-					return global::Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
+					return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -720,7 +720,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21
 			{
 				get
 				{
-					return global::Xml.Schema.Linq.SchemaOrigin.EmbeddedResource;
+					return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
 				}
 			}
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -126,7 +126,7 @@ public ReferencePeriodType()
 		{
 			get
 			{
-				return SchemaOrigin.Other;
+				return SchemaOrigin.Fragment;
 			}
 		}
 
@@ -410,7 +410,7 @@ public ReferencePeriodType()
 		{
 			get
 			{
-				return SchemaOrigin.Other;
+				return SchemaOrigin.Fragment;
 			}
 		}
 
@@ -535,7 +535,7 @@ public ReferencePeriodType()
 		{
 			get
 			{
-				return SchemaOrigin.Other;
+				return SchemaOrigin.Fragment;
 			}
 		}
 

@@ -85,7 +85,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         {
             get
             {
-                return SchemaOrigin.LocalType;
+                return SchemaOrigin.Fragment;
             }
         }
         

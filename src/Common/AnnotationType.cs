@@ -176,7 +176,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         {
             get
             {
-                return SchemaOrigin.LocalType;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -61,7 +61,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
                 // Restriction tells the library that this type narrows ComponentRefBaseType
                 // instead of extending it. It therefore adds no content of its own, which is why
                 // GetContentModel below returns the default.
-                return SchemaOrigin.Restriction;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -88,7 +88,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         
         /// <summary>
         /// The default content model contributes no element particles beyond the inherited ones.
-        /// This matches the Restriction origin: the type only narrows its base.
+        /// The type only narrows its base.
         /// </summary>
         ContentModelEntity IXMetaData.GetContentModel() {
             return ContentModelEntity.Default;
@@ -141,7 +141,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
             get {
                 // This type is derived by restriction of LocalComponentReferenceBaseType and adds
                 // nothing new to its content.
-                return SchemaOrigin.Restriction;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -217,7 +217,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
                 // This type restricts LocalComponentRefBaseType.
-                return SchemaOrigin.Restriction;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -291,7 +291,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
                 // This type restricts ComponentReferenceType.
-                return SchemaOrigin.Restriction;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -363,7 +363,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
                 // This type restricts ComponentRefBaseType.
-                return SchemaOrigin.Restriction;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -437,7 +437,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
                 // This type restricts ComponentReferenceType.
-                return SchemaOrigin.Restriction;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -509,7 +509,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
                 // This type restricts ComponentRefBaseType.
-                return SchemaOrigin.Restriction;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -583,7 +583,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
                 // This type restricts LocalComponentReferenceBaseType.
-                return SchemaOrigin.Restriction;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -655,7 +655,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
                 // This type restricts LocalComponentRefBaseType.
-                return SchemaOrigin.Restriction;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -729,7 +729,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
                 // This type restricts LocalComponentListComponentReferenceBaseType.
-                return SchemaOrigin.Restriction;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -802,7 +802,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
                 // This type restricts LocalComponentListComponentRefBaseType.
-                return SchemaOrigin.Restriction;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -877,7 +877,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
             get {
                 // This type restricts ItemSchemeReferenceType, so the scheme reference can only be
                 // narrowed here, not widened.
-                return SchemaOrigin.Restriction;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -950,7 +950,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
                 // This type restricts ItemSchemeRefType.
-                return SchemaOrigin.Restriction;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -1024,7 +1024,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
                 // This type restricts StructureReferenceBaseType.
-                return SchemaOrigin.Restriction;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -1096,7 +1096,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
                 // This type restricts StructureRefBaseType.
-                return SchemaOrigin.Restriction;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]

@@ -43,7 +43,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         /// Returns SchemaOrigin for LocalDataProviderReferenceType content.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
   
         /// <summary>
         /// Returns ILinqToXsdTypeManager for LocalDataProviderReferenceType content.
@@ -104,7 +104,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         /// Returns SchemaOrigin for LocalDataProviderRefType content.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
   
         /// <summary>
         /// Returns ILinqToXsdTypeManager for LocalDataProviderRefType content.

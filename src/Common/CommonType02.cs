@@ -43,7 +43,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         /// Returns SchemaOrigin for ReportingTaxonomyReferenceType content.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
   
         /// <summary>
         /// Returns ILinqToXsdTypeManager for ReportingTaxonomyReferenceType content.
@@ -103,7 +103,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         /// Returns SchemaOrigin for ReportingTaxonomyRefType content.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
   
         /// <summary>
         /// Returns ILinqToXsdTypeManager for ReportingTaxonomyRefType content.
@@ -163,7 +163,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         /// Returns SchemaOrigin for ReportingCategoryReferenceType content.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
   
         /// <summary>
         /// Returns ILinqToXsdTypeManager for ReportingCategoryReferenceType content.
@@ -222,7 +222,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         /// Returns SchemaOrigin for ReportCategoryRefType content.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
   
         /// <summary>
         /// Returns ILinqToXsdTypeManager for ReportCategoryRefType content.
@@ -279,7 +279,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         /// Returns SchemaOrigin for LocalReportingCategoryReferenceType content.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
   
         /// <summary>
         /// Returns ILinqToXsdTypeManager for LocalReportingCategoryReferenceType content.
@@ -337,7 +337,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         /// Returns SchemaOrigin for LocalReportingCategoryRefType content.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
   
         /// <summary>
         /// Returns ILinqToXsdTypeManager for LocalReportingCategoryRefType content.

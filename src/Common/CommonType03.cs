@@ -43,7 +43,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         /// Returns SchemaOrigin for HierarchicalCodelistReferenceType content.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
   
         /// <summary>
         /// Returns ILinqToXsdTypeManager for HierarchicalCodelistReferenceType content.
@@ -100,7 +100,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         /// Returns SchemaOrigin for HierarchicalCodelistRefType content.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
   
         /// <summary>
         /// Returns ILinqToXsdTypeManager for HierarchicalCodelistRefType content.
@@ -157,7 +157,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         /// Returns SchemaOrigin for HierarchyReferenceType content.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
   
         /// <summary>
         /// Returns ILinqToXsdTypeManager for HierarchyReferenceType content.
@@ -214,7 +214,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         /// Returns SchemaOrigin for HierarchyRefType content.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
   
         /// <summary>
         /// Returns ILinqToXsdTypeManager for HierarchyRefType content.
@@ -270,7 +270,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         /// Returns SchemaOrigin for LevelReferenceType content.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
   
         /// <summary>
         /// Returns ILinqToXsdTypeManager for LevelReferenceType content.
@@ -326,7 +326,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         /// Returns SchemaOrigin for LevelRefType content.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
   
         /// <summary>
         /// Returns ILinqToXsdTypeManager for LevelRefType content.
@@ -382,7 +382,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         /// Returns SchemaOrigin for LocalLevelReferenceType content.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
   
         /// <summary>
         /// Returns ILinqToXsdTypeManager for LocalLevelReferenceType content.

@@ -264,7 +264,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.SdmxCommon;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

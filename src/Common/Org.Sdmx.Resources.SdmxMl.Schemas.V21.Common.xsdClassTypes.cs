@@ -46,7 +46,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         {
             // Reported as a local type, like every wrapper in this file. Keep it in step with how
             // the schema declares the type if the schema is regenerated.
-            get { return SchemaOrigin.LocalType; }
+            get { return SchemaOrigin.Fragment; }
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -113,7 +113,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.LocalType; }
+            get { return SchemaOrigin.Fragment; }
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -175,7 +175,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.LocalType; }
+            get { return SchemaOrigin.Fragment; }
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -237,7 +237,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.LocalType; }
+            get { return SchemaOrigin.Fragment; }
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -300,7 +300,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.LocalType; }
+            get { return SchemaOrigin.Fragment; }
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -361,7 +361,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.LocalType; }
+            get { return SchemaOrigin.Fragment; }
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -422,7 +422,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.LocalType; }
+            get { return SchemaOrigin.Fragment; }
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -480,7 +480,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.LocalType; }
+            get { return SchemaOrigin.Fragment; }
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -540,7 +540,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.LocalType; }
+            get { return SchemaOrigin.Fragment; }
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -598,7 +598,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.LocalType; }
+            get { return SchemaOrigin.Fragment; }
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -657,7 +657,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.LocalType; }
+            get { return SchemaOrigin.Fragment; }
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -715,7 +715,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.LocalType; }
+            get { return SchemaOrigin.Fragment; }
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -775,7 +775,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.LocalType; }
+            get { return SchemaOrigin.Fragment; }
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -833,7 +833,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.LocalType; }
+            get { return SchemaOrigin.Fragment; }
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -892,7 +892,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.LocalType; }
+            get { return SchemaOrigin.Fragment; }
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -49,7 +49,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
             get {
                 // Every class in this file reports the same origin value. Keep new types
                 // consistent with it unless their metadata really comes from elsewhere.
-                return SchemaOrigin.Text;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -108,7 +108,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
                 // The origin is the same for every generated type in this namespace.
-                return SchemaOrigin.Text;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -164,7 +164,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Text;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -225,7 +225,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Text;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -286,7 +286,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Text;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -336,7 +336,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Text;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -384,7 +384,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Text;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -441,7 +441,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Text;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -15,7 +15,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator AgencySchemeRefType(XElement xe) { return XTypedServices.ToXTypedElement<AgencySchemeRefType>(xe, LinqToXsdTypeManager.Instance); }
         public AgencySchemeRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("AgencySchemeRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -28,7 +28,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator AgencyReferenceType(XElement xe) { return XTypedServices.ToXTypedElement<AgencyReferenceType>(xe, LinqToXsdTypeManager.Instance); }
         public AgencyReferenceType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("AgencyReferenceType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -41,7 +41,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator AgencyRefType(XElement xe) { return XTypedServices.ToXTypedElement<AgencyRefType>(xe, LinqToXsdTypeManager.Instance); }
         public AgencyRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("AgencyRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -54,7 +54,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator LocalAgencyReferenceType(XElement xe) { return XTypedServices.ToXTypedElement<LocalAgencyReferenceType>(xe, LinqToXsdTypeManager.Instance); }
         public LocalAgencyReferenceType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("LocalAgencyReferenceType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -67,7 +67,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator LocalAgencyRefType(XElement xe) { return XTypedServices.ToXTypedElement<LocalAgencyRefType>(xe, LinqToXsdTypeManager.Instance); }
         public LocalAgencyRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("LocalAgencyRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -80,7 +80,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator DataConsumerSchemeReferenceType(XElement xe) { return XTypedServices.ToXTypedElement<DataConsumerSchemeReferenceType>(xe, LinqToXsdTypeManager.Instance); }
         public DataConsumerSchemeReferenceType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("DataConsumerSchemeReferenceType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -93,7 +93,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator DataConsumerSchemeRefType(XElement xe) { return XTypedServices.ToXTypedElement<DataConsumerSchemeRefType>(xe, LinqToXsdTypeManager.Instance); }
         public DataConsumerSchemeRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("DataConsumerSchemeRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -106,7 +106,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator DataConsumerReferenceType(XElement xe) { return XTypedServices.ToXTypedElement<DataConsumerReferenceType>(xe, LinqToXsdTypeManager.Instance); }
         public DataConsumerReferenceType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("DataConsumerReferenceType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -119,7 +119,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator DataConsumerRefType(XElement xe) { return XTypedServices.ToXTypedElement<DataConsumerRefType>(xe, LinqToXsdTypeManager.Instance); }
         public DataConsumerRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("DataConsumerRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -132,7 +132,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator LocalDataConsumerReferenceType(XElement xe) { return XTypedServices.ToXTypedElement<LocalDataConsumerReferenceType>(xe, LinqToXsdTypeManager.Instance); }
         public LocalDataConsumerReferenceType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("LocalDataConsumerReferenceType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -145,7 +145,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator LocalDataConsumerRefType(XElement xe) { return XTypedServices.ToXTypedElement<LocalDataConsumerRefType>(xe, LinqToXsdTypeManager.Instance); }
         public LocalDataConsumerRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("LocalDataConsumerRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -158,7 +158,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator DataProviderSchemeReferenceType(XElement xe) { return XTypedServices.ToXTypedElement<DataProviderSchemeReferenceType>(xe, LinqToXsdTypeManager.Instance); }
         public DataProviderSchemeReferenceType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("DataProviderSchemeReferenceType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -171,7 +171,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator DataProviderSchemeRefType(XElement xe) { return XTypedServices.ToXTypedElement<DataProviderSchemeRefType>(xe, LinqToXsdTypeManager.Instance); }
         public DataProviderSchemeRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("DataProviderSchemeRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -184,7 +184,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator DataProviderReferenceType(XElement xe) { return XTypedServices.ToXTypedElement<DataProviderReferenceType>(xe, LinqToXsdTypeManager.Instance); }
         public DataProviderReferenceType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("DataProviderReferenceType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -197,7 +197,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator DataProviderRefType(XElement xe) { return XTypedServices.ToXTypedElement<DataProviderRefType>(xe, LinqToXsdTypeManager.Instance); }
         public DataProviderRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("DataProviderRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }

@@ -50,7 +50,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
             {
                 // The origin matches every other generated type, and it should stay uniform across
                 // the namespace.
-                return SchemaOrigin.Text;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -120,7 +120,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         {
             get
             {
-                return SchemaOrigin.Text;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -188,7 +188,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         {
             get
             {
-                return SchemaOrigin.Text;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -255,7 +255,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         {
             get
             {
-                return SchemaOrigin.Text;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -322,7 +322,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         {
             get
             {
-                return SchemaOrigin.Text;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -390,7 +390,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         {
             get
             {
-                return SchemaOrigin.Text;
+                return SchemaOrigin.Fragment;
             }
         }
 
@@ -459,7 +459,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         {
             get
             {
-                return SchemaOrigin.Text;
+                return SchemaOrigin.Fragment;
             }
         }
 

@@ -48,8 +48,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         {
             get
             {
-                // Marks the type as coming from an XML Schema type definition.
-                return global::Xml.Schema.Linq.SchemaOrigin.XmlSchema;
+                // Marks the type as a schema type fragment.
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 

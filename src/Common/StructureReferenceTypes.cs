@@ -16,7 +16,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator ProvisionAgreementReferenceType(XElement xe) { return XTypedServices.ToXTypedElement<ProvisionAgreementReferenceType>(xe, LinqToXsdTypeManager.Instance); }
         public ProvisionAgreementReferenceType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("ProvisionAgreementReferenceType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -29,7 +29,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator ProvisionAgreementRefType(XElement xe) { return XTypedServices.ToXTypedElement<ProvisionAgreementRefType>(xe, LinqToXsdTypeManager.Instance); }
         public ProvisionAgreementRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("ProvisionAgreementRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -42,7 +42,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator ProcessReferenceType(XElement xe) { return XTypedServices.ToXTypedElement<ProcessReferenceType>(xe, LinqToXsdTypeManager.Instance); }
         public ProcessReferenceType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("ProcessReferenceType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -55,7 +55,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator ProcessRefType(XElement xe) { return XTypedServices.ToXTypedElement<ProcessRefType>(xe, LinqToXsdTypeManager.Instance); }
         public ProcessRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("ProcessRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -68,7 +68,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator ProcessStepReferenceType(XElement xe) { return XTypedServices.ToXTypedElement<ProcessStepReferenceType>(xe, LinqToXsdTypeManager.Instance); }
         public ProcessStepReferenceType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("ProcessStepReferenceType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -81,7 +81,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator ProcessStepRefType(XElement xe) { return XTypedServices.ToXTypedElement<ProcessStepRefType>(xe, LinqToXsdTypeManager.Instance); }
         public ProcessStepRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("ProcessStepRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -94,7 +94,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator LocalProcessStepReferenceType(XElement xe) { return XTypedServices.ToXTypedElement<LocalProcessStepReferenceType>(xe, LinqToXsdTypeManager.Instance); }
         public LocalProcessStepReferenceType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("LocalProcessStepReferenceType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -107,7 +107,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator LocalProcessStepRefType(XElement xe) { return XTypedServices.ToXTypedElement<LocalProcessStepRefType>(xe, LinqToXsdTypeManager.Instance); }
         public LocalProcessStepRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("LocalProcessStepRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -120,7 +120,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator TransitionReferenceType(XElement xe) { return XTypedServices.ToXTypedElement<TransitionReferenceType>(xe, LinqToXsdTypeManager.Instance); }
         public TransitionReferenceType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("TransitionReferenceType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -133,7 +133,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator TransitionRefType(XElement xe) { return XTypedServices.ToXTypedElement<TransitionRefType>(xe, LinqToXsdTypeManager.Instance); }
         public TransitionRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("TransitionRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -146,7 +146,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator StructureSetReferenceType(XElement xe) { return XTypedServices.ToXTypedElement<StructureSetReferenceType>(xe, LinqToXsdTypeManager.Instance); }
         public StructureSetReferenceType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("StructureSetReferenceType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -159,7 +159,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator StructureSetRefType(XElement xe) { return XTypedServices.ToXTypedElement<StructureSetRefType>(xe, LinqToXsdTypeManager.Instance); }
         public StructureSetRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("StructureSetRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -172,7 +172,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator StructureMapReferenceType(XElement xe) { return XTypedServices.ToXTypedElement<StructureMapReferenceType>(xe, LinqToXsdTypeManager.Instance); }
         public StructureMapReferenceType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("StructureMapReferenceType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -185,7 +185,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator StructureMapRefType(XElement xe) { return XTypedServices.ToXTypedElement<StructureMapRefType>(xe, LinqToXsdTypeManager.Instance); }
         public StructureMapRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("StructureMapRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -198,7 +198,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator CategorySchemeMapReferenceType(XElement xe) { return XTypedServices.ToXTypedElement<CategorySchemeMapReferenceType>(xe, LinqToXsdTypeManager.Instance); }
         public CategorySchemeMapReferenceType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("CategorySchemeMapReferenceType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -211,7 +211,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator CategorySchemeMapRefType(XElement xe) { return XTypedServices.ToXTypedElement<CategorySchemeMapRefType>(xe, LinqToXsdTypeManager.Instance); }
         public CategorySchemeMapRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("CategorySchemeMapRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -224,7 +224,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator CodelistMapReferenceType(XElement xe) { return XTypedServices.ToXTypedElement<CodelistMapReferenceType>(xe, LinqToXsdTypeManager.Instance); }
         public CodelistMapReferenceType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("CodelistMapReferenceType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -237,7 +237,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator CodelistMapRefType(XElement xe) { return XTypedServices.ToXTypedElement<CodelistMapRefType>(xe, LinqToXsdTypeManager.Instance); }
         public CodelistMapRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("CodelistMapRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -250,7 +250,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator LocalCodelistMapReferenceType(XElement xe) { return XTypedServices.ToXTypedElement<LocalCodelistMapReferenceType>(xe, LinqToXsdTypeManager.Instance); }
         public LocalCodelistMapReferenceType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("LocalCodelistMapReferenceType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -263,7 +263,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator LocalCodelistMapRefType(XElement xe) { return XTypedServices.ToXTypedElement<LocalCodelistMapRefType>(xe, LinqToXsdTypeManager.Instance); }
         public LocalCodelistMapRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("LocalCodelistMapRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -276,7 +276,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator ConceptSchemeMapReferenceType(XElement xe) { return XTypedServices.ToXTypedElement<ConceptSchemeMapReferenceType>(xe, LinqToXsdTypeManager.Instance); }
         public ConceptSchemeMapReferenceType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("ConceptSchemeMapReferenceType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -289,7 +289,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator ConceptSchemeMapRefType(XElement xe) { return XTypedServices.ToXTypedElement<ConceptSchemeMapRefType>(xe, LinqToXsdTypeManager.Instance); }
         public ConceptSchemeMapRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("ConceptSchemeMapRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -302,7 +302,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator OrganisationSchemeMapReferenceType(XElement xe) { return XTypedServices.ToXTypedElement<OrganisationSchemeMapReferenceType>(xe, LinqToXsdTypeManager.Instance); }
         public OrganisationSchemeMapReferenceType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("OrganisationSchemeMapReferenceType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -315,7 +315,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator OrganisationSchemeMapRefType(XElement xe) { return XTypedServices.ToXTypedElement<OrganisationSchemeMapRefType>(xe, LinqToXsdTypeManager.Instance); }
         public OrganisationSchemeMapRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("OrganisationSchemeMapRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -328,7 +328,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator ReportStructureReferenceType(XElement xe) { return XTypedServices.ToXTypedElement<ReportStructureReferenceType>(xe, LinqToXsdTypeManager.Instance); }
         public ReportStructureReferenceType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("ReportStructureReferenceType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -341,7 +341,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator ReportStructureRefType(XElement xe) { return XTypedServices.ToXTypedElement<ReportStructureRefType>(xe, LinqToXsdTypeManager.Instance); }
         public ReportStructureRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("ReportStructureRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -354,7 +354,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator LocalReportStructureReferenceType(XElement xe) { return XTypedServices.ToXTypedElement<LocalReportStructureReferenceType>(xe, LinqToXsdTypeManager.Instance); }
         public LocalReportStructureReferenceType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("LocalReportStructureReferenceType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -367,7 +367,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator LocalReportStructureRefType(XElement xe) { return XTypedServices.ToXTypedElement<LocalReportStructureRefType>(xe, LinqToXsdTypeManager.Instance); }
         public LocalReportStructureRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("LocalReportStructureRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -380,7 +380,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator MetadataAttributeReferenceType(XElement xe) { return XTypedServices.ToXTypedElement<MetadataAttributeReferenceType>(xe, LinqToXsdTypeManager.Instance); }
         public MetadataAttributeReferenceType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("MetadataAttributeReferenceType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -393,7 +393,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator MetadataAttributeRefType(XElement xe) { return XTypedServices.ToXTypedElement<MetadataAttributeRefType>(xe, LinqToXsdTypeManager.Instance); }
         public MetadataAttributeRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("MetadataAttributeRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -406,7 +406,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator LocalMetadataStructureComponentReferenceType(XElement xe) { return XTypedServices.ToXTypedElement<LocalMetadataStructureComponentReferenceType>(xe, LinqToXsdTypeManager.Instance); }
         public LocalMetadataStructureComponentReferenceType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("LocalMetadataStructureComponentReferenceType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -419,7 +419,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator LocalMetadataStructureComponentRefType(XElement xe) { return XTypedServices.ToXTypedElement<LocalMetadataStructureComponentRefType>(xe, LinqToXsdTypeManager.Instance); }
         public LocalMetadataStructureComponentRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("LocalMetadataStructureComponentRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -432,7 +432,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common {
         public static explicit operator LocalTargetObjectRefType(XElement xe) { return XTypedServices.ToXTypedElement<LocalTargetObjectRefType>(xe, LinqToXsdTypeManager.Instance); }
         public LocalTargetObjectRefType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] XName IXMetaData.SchemaName { get { return XName.Get("LocalTargetObjectRefType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/common"); } }
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.TypeDefinition; } }
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)] SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)] ILinqToXsdTypeManager IXMetaData.TypeManager { get { return LinqToXsdTypeManager.Instance; } }
         public override XTypedElement Clone() { return XTypedServices.CloneXTypedElement(this); }
         ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }

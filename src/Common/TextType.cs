@@ -80,7 +80,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common
         {
             get
             {
-                return SchemaOrigin.LocalType;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -154,7 +154,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.GeneratedCode; }
+            get { return SchemaOrigin.Fragment; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -36,9 +36,9 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Anonymous origin is what every type in these files reports, so code that
+                // Fragment origin is what every type in these files reports, so code that
                 // branches on the origin treats them all alike.
-                return Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -35,8 +35,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Anonymous origin, as for every other type in these files.
-                return Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                // Fragment origin, as for every other type in these files.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -100,8 +100,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Anonymous origin, matching the rest of these types.
-                return Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                // Fragment origin, matching the rest of these types.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -164,8 +164,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Anonymous origin, matching the rest of these types.
-                return Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                // Fragment origin, matching the rest of these types.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

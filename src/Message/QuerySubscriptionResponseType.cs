@@ -37,7 +37,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message
         {
             get
             {
-                return ((Xml.Schema.Linq.SchemaOrigin)(3));
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -34,8 +34,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Anonymous origin, matching the rest of these types.
-                return Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                // Fragment origin, matching the rest of these types.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -96,8 +96,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Anonymous origin, matching the rest of these types.
-                return Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                // Fragment origin, matching the rest of these types.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -158,8 +158,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Anonymous origin, matching the rest of these types.
-                return Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                // Fragment origin, matching the rest of these types.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -221,8 +221,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Anonymous origin, matching the rest of these types.
-                return Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                // Fragment origin, matching the rest of these types.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -284,8 +284,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Anonymous origin, matching the rest of these types.
-                return Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                // Fragment origin, matching the rest of these types.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -345,8 +345,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Anonymous origin, matching the rest of these types.
-                return Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                // Fragment origin, matching the rest of these types.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -407,8 +407,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Anonymous origin, matching the rest of these types.
-                return Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                // Fragment origin, matching the rest of these types.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -467,8 +467,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Anonymous origin, matching the rest of these types.
-                return Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                // Fragment origin, matching the rest of these types.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -34,7 +34,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.XsdValidated;
+                return SchemaOrigin.Fragment;
             }
         }
         

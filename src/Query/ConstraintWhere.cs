@@ -97,7 +97,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.XSD;
+                return SchemaOrigin.Element;
             }
         }
         

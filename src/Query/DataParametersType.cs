@@ -540,9 +540,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                // The numeric origin is cast straight to the enum. Keep the value as it stands; do
-                // not swap in a named member unless it is known to have the same value.
-                return (SchemaOrigin)3;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -30,7 +30,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.SchemaModel;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

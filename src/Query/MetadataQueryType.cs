@@ -81,7 +81,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query{
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Embedded;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -39,7 +39,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
             {
                  // Marks the type as defined inline in the schema set handled by this type
                  // manager.
-                 return Xml.Schema.Linq.SchemaOrigin.Inline;
+                 return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -97,7 +97,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
             [System.Diagnostics.DebuggerStepThrough()]
             get
             {
-                 return Xml.Schema.Linq.SchemaOrigin.Inline;
+                 return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -151,7 +151,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
             [System.Diagnostics.DebuggerStepThrough()]
             get
             {
-                 return Xml.Schema.Linq.SchemaOrigin.Inline;
+                 return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -208,7 +208,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
             [System.Diagnostics.DebuggerStepThrough()]
             get
             {
-                 return Xml.Schema.Linq.SchemaOrigin.Inline;
+                 return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -249,7 +249,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
             [System.Diagnostics.DebuggerStepThrough()]
             get
             {
-                 return Xml.Schema.Linq.SchemaOrigin.Inline;
+                 return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -509,7 +509,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
             [System.Diagnostics.DebuggerStepThrough()]
             get
             {
-                 return Xml.Schema.Linq.SchemaOrigin.Inline;
+                 return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -562,7 +562,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
             [System.Diagnostics.DebuggerStepThrough()]
             get
             {
-                 return Xml.Schema.Linq.SchemaOrigin.Inline;
+                 return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -615,7 +615,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
             [System.Diagnostics.DebuggerStepThrough()]
             get
             {
-                 return Xml.Schema.Linq.SchemaOrigin.Inline;
+                 return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

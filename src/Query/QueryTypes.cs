@@ -88,7 +88,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
         {
             get
             {
-                return SchemaOrigin.Produced;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -301,7 +301,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
         {
             get
             {
-                return SchemaOrigin.Produced;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -407,7 +407,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
         {
             get
             {
-                return SchemaOrigin.Produced;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -503,7 +503,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
         {
             get
             {
-                return SchemaOrigin.Produced;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -600,7 +600,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
         {
             get
             {
-                return SchemaOrigin.Produced;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -693,7 +693,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
         {
             get
             {
-                return SchemaOrigin.Produced;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

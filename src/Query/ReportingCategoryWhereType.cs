@@ -126,7 +126,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Local;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -257,7 +257,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
         {
             get
             {
-                return SchemaOrigin.GeneratedByXsd;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -143,7 +143,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -117,7 +117,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Registry {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.WSDL;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -98,7 +98,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Registry
         {
             get
             {
-                return SchemaOrigin.Sdmx;
+                return SchemaOrigin.Fragment;
             }
         }
         

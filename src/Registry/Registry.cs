@@ -92,7 +92,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Registry
         {
             get
             {
-                return SchemaOrigin.LinqToSchema;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -224,7 +224,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Registry
         {
             get
             {
-                return SchemaOrigin.LinqToSchema;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -386,7 +386,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Registry
         {
             get
             {
-                return SchemaOrigin.LinqToSchema;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -67,7 +67,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		@System.Xml.Linq.XName IXMetaData.SchemaName { get { return @System.Xml.Linq.XName.Get("ConceptMap", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"); } }
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		@Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin { get { return @Xml.Schema.Linq.SchemaOrigin.Source; } }
+		@Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin { get { return @Xml.Schema.Linq.SchemaOrigin.Element; } }
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		@ILinqToXsdTypeManager IXMetaData.TypeManager { get { return Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance; } }

@@ -37,7 +37,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.Anonymous;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 

@@ -52,8 +52,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
         {
             get
             {
-                // Local origin because the type belongs to the structure schema namespace.
-                return Xml.Schema.Linq.SchemaOrigin.Local;
+                // Fragment origin because the type is a named type of the structure schema namespace.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

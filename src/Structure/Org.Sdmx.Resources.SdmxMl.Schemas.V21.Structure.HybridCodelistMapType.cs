@@ -187,8 +187,8 @@ SetElement(System.Xml.Linq.XName.Get("Target", "http://www.sdmx.org/resources/sd
         {
             get
             {
-                // Local origin because the type belongs to the structure schema namespace.
-                return Xml.Schema.Linq.SchemaOrigin.Local;
+                // Fragment origin because the type is a named type of the structure schema namespace.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

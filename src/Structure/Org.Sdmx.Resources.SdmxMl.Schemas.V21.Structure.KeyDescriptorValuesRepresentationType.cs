@@ -34,7 +34,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		global::System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName { get { return XName.Get("KeyDescriptorValuesRepresentationType", "http://www.sdmx.org/resources/sdmxml/schemas/v2_1/structure"); } }
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin { get { return Xml.Schema.Linq.SchemaOrigin.Anonymous; } }
+		global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin { get { return Xml.Schema.Linq.SchemaOrigin.Fragment; } }
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		global::Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager { get { return Org.Sdmx.Resources.SdmxMl.Schemas.V21.Message.LinqToXsdTypeManager.Instance; } }
 		public override Xml.Schema.Linq.XTypedElement Clone()

@@ -53,7 +53,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
             get
             {
                 // Marked local because the type is declared in the structure schema namespace.
-                return Xml.Schema.Linq.SchemaOrigin.Local;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -201,7 +201,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return (Xml.Schema.Linq.SchemaOrigin)3;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -157,7 +157,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.MetadataAttribute;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -226,7 +226,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.MetadataAttribute;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
@@ -273,7 +273,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.MetadataAttribute;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -329,7 +329,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.MetadataAttribute;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -377,7 +377,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.MetadataAttribute;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -525,7 +525,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.MetadataAttribute;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -586,7 +586,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.MetadataAttribute;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 

@@ -88,7 +88,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
       get {
-        return Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+        return Xml.Schema.Linq.SchemaOrigin.Fragment;
       }
     }
     
@@ -191,7 +191,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
       get {
-        return Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+        return Xml.Schema.Linq.SchemaOrigin.Fragment;
       }
     }
     
@@ -287,7 +287,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
       get {
-        return Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+        return Xml.Schema.Linq.SchemaOrigin.Fragment;
       }
     }
     
@@ -382,7 +382,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
       get {
-        return Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+        return Xml.Schema.Linq.SchemaOrigin.Fragment;
       }
     }
     
@@ -477,7 +477,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
       get {
-        return Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+        return Xml.Schema.Linq.SchemaOrigin.Fragment;
       }
     }
     
@@ -571,7 +571,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure {
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
       get {
-        return Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+        return Xml.Schema.Linq.SchemaOrigin.Fragment;
       }
     }
     

@@ -147,7 +147,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
             get
             {
                 // All types in this file report the same origin value.
-                return global::Xml.Schema.Linq.SchemaOrigin.Other;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
@@ -223,7 +223,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.Other;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
@@ -400,7 +400,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.Other;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
@@ -589,7 +589,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.Other;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
@@ -652,7 +652,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.Other;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 

@@ -287,13 +287,12 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Structure
         }
         
         /// <summary>
-        /// The origin value is cast from a raw number, and the base type below returns the same
-        /// value.
+        /// Fragment origin, the same value as the base type below returns.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return ((Xml.Schema.Linq.SchemaOrigin)(3));
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

@@ -10,10 +10,7 @@ namespace Xml.Schema.Linq
     /// <summary>Where a typed class came from in the schema; every name src/ uses.</summary>
     public enum SchemaOrigin
     {
-        Fragment, Element, Type, Anonymous, XmlSchema, LocalType, TypeDefinition, Text, Restriction, Local,
-        LinqToXsd, SdmxCommon, EmbeddedResource, Other, Inline, XsdValidated, SchemaModel, MetadataAttribute,
-        XSD, Source, Produced, WSDL, Sdmx, GeneratedCode, Unknown, NativeLinqToXsdTool, LinqToSchema,
-        GeneratedByXsd, Embedded
+        Fragment, Element
     }
 
     /// <summary>Maps element and type names to the typed classes of one generated library.</summary>

@@ -127,7 +127,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.MetaData.Generic
         {
             get
             {
-                return SchemaOrigin.NativeLinqToXsdTool;
+                return SchemaOrigin.Fragment;
             }
         }
 
