@@ -40,13 +40,12 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query {
         }
         
         /// <summary>
-        /// The value is a union over TextOperatorType. When the attribute is absent, the result
-        /// comes from ParseUnionValue on a missing attribute; the "equal" default above is not
-        /// applied here.
+        /// The value is a union over TextOperatorType. When the attribute is absent, the "equal"
+        /// default above is returned.
         /// </summary>
         public object @operator {
             get {
-                return XTypedServices.ParseUnionValue(Attribute(XName.Get("operator", "")), Common.TextOperatorType.TypeDefinition);
+                return XTypedServices.ParseUnionValue(Attribute(XName.Get("operator", "")), operatorDefaultValue, Common.TextOperatorType.TypeDefinition);
             }
             set {
                 this.SetUnionAttribute(value, "@operator", this, XName.Get("operator", ""), Common.TextOperatorType.TypeDefinition);

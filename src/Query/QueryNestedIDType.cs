@@ -35,12 +35,12 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query {
         }
         
         /// <summary>
-        /// This uses the same TextOperatorType union as QueryIDType. An absent attribute is not
+        /// This uses the same TextOperatorType union as QueryIDType. An absent attribute is
         /// replaced with the "equal" default by this getter.
         /// </summary>
         public object @operator {
             get {
-                return XTypedServices.ParseUnionValue(Attribute(XName.Get("operator", "")), Common.TextOperatorType.TypeDefinition);
+                return XTypedServices.ParseUnionValue(Attribute(XName.Get("operator", "")), operatorDefaultValue, Common.TextOperatorType.TypeDefinition);
             }
             set {
                 this.SetUnionAttribute(value, "@operator", this, XName.Get("operator", ""), Common.TextOperatorType.TypeDefinition);

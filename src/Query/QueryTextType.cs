@@ -22,12 +22,12 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query {
         }
         
         /// <summary>
-        /// The value is a union over TextOperatorType. The stored default of "equal" is not read
-        /// back by this getter when the attribute is missing.
+        /// The value is a union over TextOperatorType. The stored default of "equal" is read back
+        /// by this getter when the attribute is missing.
         /// </summary>
         public object @operator {
             get {
-                return XTypedServices.ParseUnionValue(Attribute(XName.Get("operator", "")), Common.TextOperatorType.TypeDefinition);
+                return XTypedServices.ParseUnionValue(Attribute(XName.Get("operator", "")), operatorDefaultValue, Common.TextOperatorType.TypeDefinition);
             }
             set {
                 this.SetUnionAttribute(value, "@operator", this, XName.Get("operator", ""), Common.TextOperatorType.TypeDefinition);

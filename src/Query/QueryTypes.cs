@@ -532,8 +532,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
     public class NumericValueType : XTypedElement, IXMetaData
     {
         /// <summary>
-        /// Unlike SimpleValueType, this default is not passed to the operator getter, so an element
-        /// with no operator attribute reads as null instead of this value.
+        /// As in SimpleValueType, the operator getter returns this default when an element has no
+        /// operator attribute.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static string operatorDefaultValue = "equal";
@@ -577,8 +577,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
             {
                 // The operator is a union type checked against the ordered operator definition, so
                 // the result is an object whose CLR type depends on which member matched; callers
-                // must test its type, and an absent attribute yields null, not "equal".
-                return  XTypedServices.ParseUnionValue(Attribute(XName.Get("operator")), Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common.OrderedOperatorType.TypeDefinition);
+                // must test its type, and an absent attribute yields "equal".
+                return  XTypedServices.ParseUnionValue(Attribute(XName.Get("operator")), operatorDefaultValue, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common.OrderedOperatorType.TypeDefinition);
             }
             set
             {
@@ -629,8 +629,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
     public class QueryStringType : XTypedElement, IXMetaData
     {
         /// <summary>
-        /// As with NumericValueType, this default is not used by the operator getter, so a missing
-        /// attribute reads as null.
+        /// As with NumericValueType, the operator getter returns this default when the attribute
+        /// is missing.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static string operatorDefaultValue = "equal";
@@ -671,7 +671,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query
                 // Validated against the text operator union rather than the ordered one, so
                 // comparison operators allowed for numbers may not be accepted here; the returned
                 // object type depends on the matching union member.
-                return  XTypedServices.ParseUnionValue(Attribute(XName.Get("operator")), Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common.TextOperatorType.TypeDefinition);
+                return  XTypedServices.ParseUnionValue(Attribute(XName.Get("operator")), operatorDefaultValue, Org.Sdmx.Resources.SdmxMl.Schemas.V21.Common.TextOperatorType.TypeDefinition);
             }
             set
             {

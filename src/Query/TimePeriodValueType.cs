@@ -60,7 +60,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V21.Query {
         /// </summary>
         public object reportingYearStartDay {
             get {
-                return XTypedServices.ParseUnionValue(Attribute(XName.Get("reportingYearStartDay", "")), ReportingYearStartDayQueryType.TypeDefinition);
+                return XTypedServices.ParseUnionValue(Attribute(XName.Get("reportingYearStartDay", "")), reportingYearStartDayDefaultValue, ReportingYearStartDayQueryType.TypeDefinition);
             }
             set {
                 this.SetUnionAttribute(value, "reportingYearStartDay", this, XName.Get("reportingYearStartDay", ""), ReportingYearStartDayQueryType.TypeDefinition);
