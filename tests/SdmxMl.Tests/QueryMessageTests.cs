@@ -100,7 +100,7 @@ namespace SdmxMl.Tests
             Assert.Equal("B1", read.Content.Header.ID);
             Assert.Equal(1, read.Content.BaseDataQueryType.ReturnDetails.LastNObservations);
             Assert.Equal("A", read.Content.BaseDataQueryType.Query.DimensionValue[0].Value.TypedValue);
-            Assert.Equal("equal", read.Content.BaseDataQueryType.Query.TimeDimensionValue[0].TimeValue[0].@operator);
+            Assert.Equal(("equal", "equal"), (read.Content.BaseDataQueryType.Query.TimeDimensionValue[0].TimeValue[0].@operator, read.Content.BaseDataQueryType.Query.DataSetID[0].@operator));
         }
 
         [Fact]
