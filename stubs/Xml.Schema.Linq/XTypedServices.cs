@@ -195,7 +195,7 @@ namespace Xml.Schema.Linq
 
         public static T ParseValue<T>(XAttribute attribute, XmlSchemaDatatype datatype)
         {
-            return attribute == null ? default(T) : FromText<T>(attribute.Value, datatype, attribute.Parent);
+            return ParseValue(attribute, datatype, default(T));
         }
 
         public static T ParseValue<T>(XAttribute attribute, XmlSchemaDatatype datatype, T defaultValue)
@@ -210,7 +210,7 @@ namespace Xml.Schema.Linq
 
         public static object ParseUnionValue(XAttribute attribute, SimpleTypeValidator validator)
         {
-            return attribute == null ? null : validator.ParseUnion(attribute.Value);
+            return ParseUnionValue(attribute, null, validator);
         }
 
         public static object ParseUnionValue(XAttribute attribute, object defaultValue, SimpleTypeValidator validator)
